@@ -1,0 +1,13 @@
+namespace XDBExport.BLLs
+{
+	// BuildingBCsBLL
+	public class BuildingBCsBLL: BLLBase<DALs.BuildingBCs,Models.BuildingBCs>
+	{
+		/// <summary>
+		/// Internal constructor; the base creates the DAL.
+		/// </summary>
+		internal BuildingBCsBLL()
+		{
+		}
+	}
+}
