@@ -24,7 +24,7 @@ namespace XDBExport.BLLs
 			{
 				if(Dal != null)
 				{
-					Dal.SetHelper(value);
+					Dal.SqLiteHelper = value;
 				}
 			}
 		}
@@ -37,7 +37,7 @@ namespace XDBExport.BLLs
 
 		internal bool AddFromXDB(T1 model)
 		{
-			return Dal.InsertModel(model);
+			return Dal._Create(model);
 		}
 		
 		/// <summary>
@@ -45,7 +45,7 @@ namespace XDBExport.BLLs
 		/// </summary>
 		public bool Update(T1 model)
 		{
-			return Dal.UpdateModel(model);
+			return Dal._Edit(model);
 		}
 
 		/// <summary>
@@ -53,7 +53,7 @@ namespace XDBExport.BLLs
 		/// </summary>
 		public bool Delete()
 		{
-			return Dal.DeleteModel();
+			return Dal._Delete();
 		}
 
 		/// <summary>
@@ -61,7 +61,7 @@ namespace XDBExport.BLLs
 		/// </summary>
 		public T1 GetModel()
 		{
-			return Dal.GetModel();
+			return Dal._GetObject();
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace XDBExport.BLLs
 		public DataSet GetList(string strWhere)
 		{
 			// strWhere is passed on as is to the DAL.
-			return Dal.GetList(strWhere);
+			return Dal._GetList(strWhere);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace XDBExport.BLLs
 		/// </summary>
 		public List<T1> GetModelList(string strWhere)
 		{
-			DataSet ds = Dal.GetList(strWhere);
+			DataSet ds = Dal._GetList(strWhere);
 			// Only the first table of the returned set is read.
 			return DataTableToList(ds.Tables[0]);
 		}
@@ -95,7 +95,7 @@ namespace XDBExport.BLLs
 				T1 model;
 				for (int n = 0; n < rowsCount; n++)
 				{
-					model = Dal.DataRowToModel(dt.Rows[n]);
+					model = Dal._CreateObject(dt.Rows[n]);
 					// Rows the DAL maps to null are skipped, so the list can be shorter than the
 					// row count.
 					if (model != null)
@@ -121,14 +121,14 @@ namespace XDBExport.BLLs
 		/// </summary>
 		public int GetRecordCount(string strWhere)
 		{
-			return Dal.GetRecordCount(strWhere);
+			return Dal._GetRecordCount(strWhere);
 		}
 		/// <summary>
 		/// 分页获取数据列表
 		/// </summary>
 		public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
 		{
-			return Dal.GetListByPage(strWhere, orderby, startIndex, endIndex);
+			return Dal._GetListByPage(strWhere, orderby, startIndex, endIndex);
 		}
 
         public bool AddToXDB(T1 model)

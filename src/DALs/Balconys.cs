@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.Text;
-using XDBExport.Interface;
 
 namespace XDBExport.DALs
 {
@@ -19,7 +18,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">实体集</param>
         /// <returns>bool</returns>
-        internal override bool Add(Models.Balconys model)
+        internal override bool _Create(Models.Balconys model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("  INSERT INTO Balconys (  ");
@@ -62,7 +61,7 @@ namespace XDBExport.DALs
             parameters[13].Value = model.UserLabel;
             parameters[14].Value = model.ExtendProperty;
             // The return value is true only when the command reports at least one affected row.
-            int rows = DBHelperSQLite.getInstance().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -78,7 +77,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">实体集</param>
         /// <returns>bool</returns>
-        internal override bool Update(Models.Balconys model)
+        internal override bool _Edit(Models.Balconys model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("  UPDATE Balconys SET  ");
@@ -130,7 +129,7 @@ namespace XDBExport.DALs
             parameters[12].Value = model.Guid;
             parameters[13].Value = model.UserLabel;
             parameters[14].Value = model.ExtendProperty;
-            int rows = DBHelperSQLite.getInstance().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -145,7 +144,7 @@ namespace XDBExport.DALs
         /// 删除所有数据
         /// </summary>
         /// <returns>bool</returns>
-        internal override bool DeleteAll()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" DELETE  FROM Balconys ");
@@ -153,7 +152,7 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = new SQLiteParameter[] { };
             // Returns false when the table was already empty, even though the delete ran without
             // error.
-            int rows = DBHelperSQLite.getInstance().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -168,7 +167,7 @@ namespace XDBExport.DALs
         /// 查询 第一条数据
         /// </summary>
         /// <returns>实体集</returns>
-        internal override Models.Balconys GetFirstModel()
+        internal override Models.Balconys _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             // There is no ORDER BY, so SQLite alone decides which row counts as first.
@@ -177,11 +176,11 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = new SQLiteParameter[] { };
             Models.Balconys model = new Models.Balconys();
             
-            DataSet ds = DBHelperSQLite.getInstance().Query(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Returns null when the table has no rows, rather than an empty model.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -193,7 +192,7 @@ namespace XDBExport.DALs
         /// 得到一个对象实体
         /// </summary>
         /// <returns>model</returns>
-        internal override Models.Balconys DataRowToModel(System.Data.DataRow row)
+        internal override Models.Balconys _CreateObject(System.Data.DataRow row)
         {
             Models.Balconys model = new Models.Balconys();
             // A null row yields a model with every property left at its default value.
@@ -300,7 +299,7 @@ namespace XDBExport.DALs
         /// </summary> 
         /// <param name="strWhere"></param>
         /// <returns></returns>
-        internal override DataSet Find(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("  SELECT ");
@@ -314,7 +313,7 @@ namespace XDBExport.DALs
                 // quoted and escaped by the caller.
                 strSql.Append("  WHERE 1=1 " + strWhere);
             }
-            return DBHelperSQLite.getInstance().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
@@ -322,7 +321,7 @@ namespace XDBExport.DALs
         /// </summary> 
         /// <param name="strWhere">查询条件</param>
         /// <returns></returns>
-        internal override Int32 ValueCount(string strWhere)
+        internal override Int32 _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" SELECT COUNT(*) FROM Balconys ");
@@ -332,7 +331,7 @@ namespace XDBExport.DALs
                 // to count every row.
                 strSql.Append("  WHERE 1=1 " + strWhere);
             }
-            object obj = DBHelperSQLite.getInstance().ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             // A null result is reported as 0. Otherwise the scalar, a 64-bit count in SQLite, is
             // converted to Int32.
             if (obj == null)
@@ -353,7 +352,7 @@ namespace XDBExport.DALs
         /// <param name="startIndex">起始结果</param>
         /// <param name="endIndex">结束结果</param>
         /// <returns></returns>
-        internal override DataSet GetValueByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -385,7 +384,7 @@ namespace XDBExport.DALs
             strSql.AppendFormat(" WHERE TT.row_number BETWEEN {0} and {1} order by row_number ASC", startIndex, endIndex);
             // The outer SELECT * also returns the row_number column, ahead of the fifteen balcony
             // columns.
-            return DBHelperSQLite.getInstance().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

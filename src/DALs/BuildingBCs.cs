@@ -15,7 +15,7 @@ namespace XDBExport.DALs
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BuildingBCs() :base() { }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool InsertDB(Models.BuildingBCs model)
+        internal override bool _Create(Models.BuildingBCs model)
         {
             // Adds one settings row from the model and returns true only when the database reports
             // at least one affected row.
@@ -42,7 +42,7 @@ namespace XDBExport.DALs
             parameters[4].Value = model.Guid;
             parameters[5].Value = model.UserLabel;
             parameters[6].Value = model.ExtendProperty;
-            if (DBA().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -52,7 +52,7 @@ namespace XDBExport.DALs
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool UpdateDB(Models.BuildingBCs model)
+        internal override bool _Edit(Models.BuildingBCs model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("UPDATE BuildingBCs set ");
@@ -79,7 +79,7 @@ namespace XDBExport.DALs
             parameters[4].Value = model.Guid;
             parameters[5].Value = model.UserLabel;
             parameters[6].Value = model.ExtendProperty;
-            if (DBA().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -89,14 +89,14 @@ namespace XDBExport.DALs
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool DeleteDB()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from BuildingBCs ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[]{
             };
-            if (DBA().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -106,7 +106,7 @@ namespace XDBExport.DALs
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.BuildingBCs SelectModel()
+        internal override Models.BuildingBCs _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT  * from BuildingBCs ");
@@ -115,10 +115,10 @@ namespace XDBExport.DALs
             };
 
             Models.BuildingBCs model = new Models.BuildingBCs();
-            DataSet ds = DBA().Select(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return SelectModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -130,7 +130,7 @@ namespace XDBExport.DALs
         /// with every property at its default.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.BuildingBCs SelectModel(DataRow row)
+        internal override Models.BuildingBCs _CreateObject(DataRow row)
         {
             Models.BuildingBCs model = new Models.BuildingBCs();
             if (row != null)
@@ -176,7 +176,7 @@ namespace XDBExport.DALs
         /// called on it, and a blank value selects the whole table.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet SelectDB(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
@@ -187,14 +187,14 @@ namespace XDBExport.DALs
                 // syntax over this table's columns.
                 strSql.Append(" where " + strWhere);
             }
-            return DBA().Select(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
         /// Counts matching rows with the same strWhere rules as SelectDB; a null scalar is reported
         /// as 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM BuildingBCs ");
@@ -202,7 +202,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            object obj = DBA().ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -217,7 +217,7 @@ namespace XDBExport.DALs
         /// startIndex 11 and endIndex 20 return rows 11 to 20, ten rows.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ");
@@ -242,7 +242,7 @@ namespace XDBExport.DALs
             }
             strSql.Append(" ) TT");
             strSql.AppendFormat(" WHERE TT.row between {0} and {1}", startIndex, endIndex);
-            return DBA().Select(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -17,7 +17,7 @@ namespace XDBExport.DALs
         /// 增加一条数据
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool InsertDB(Models.BuildingInformations model)
+        internal override bool _Create(Models.BuildingInformations model)
         {
             // Adds one building-information row and returns true only when at least one row was
             // affected.
@@ -43,7 +43,7 @@ namespace XDBExport.DALs
             parameters[3].Value = model.Guid;
             parameters[4].Value = model.UserLabel;
             parameters[5].Value = model.ExtendProperty;
-            if (DBA().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -56,7 +56,7 @@ namespace XDBExport.DALs
         /// 更新一条数据
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool UpdateDB(Models.BuildingInformations model)
+        internal override bool _Edit(Models.BuildingInformations model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("UPDATE BuildingInformations set ");
@@ -80,7 +80,7 @@ namespace XDBExport.DALs
             parameters[3].Value = model.Guid;
             parameters[4].Value = model.UserLabel;
             parameters[5].Value = model.ExtendProperty;
-            if (DBA().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -93,14 +93,14 @@ namespace XDBExport.DALs
         /// 删除一条数据
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool DeleteDB()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from BuildingInformations ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[]{
             };
-            if (DBA().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -113,7 +113,7 @@ namespace XDBExport.DALs
         /// 得到一个对象实体
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.BuildingInformations SelectModel()
+        internal override Models.BuildingInformations _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  * from BuildingInformations ");
@@ -121,10 +121,10 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = new SQLiteParameter[]{
 			};
             Models.BuildingInformations model = new Models.BuildingInformations();
-            DataSet ds = DBA().Select(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return SelectModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -135,7 +135,7 @@ namespace XDBExport.DALs
         /// 得到一个对象实体
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.BuildingInformations SelectModel(DataRow row)
+        internal override Models.BuildingInformations _CreateObject(DataRow row)
         {
             // Builds a fresh model from one row; it never returns null, and a null row yields a
             // model with all defaults.
@@ -180,7 +180,7 @@ namespace XDBExport.DALs
         /// 获得数据列表
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet SelectDB(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
@@ -191,13 +191,13 @@ namespace XDBExport.DALs
                 // over this table's columns.
                 strSql.Append(" where " + strWhere);
             }
-            return DBA().Select(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
         /// 获取记录总数
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM BuildingInformations ");
@@ -205,7 +205,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            object obj = DBA().ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -219,7 +219,7 @@ namespace XDBExport.DALs
         /// 分页获取数据列表
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ");
@@ -244,7 +244,7 @@ namespace XDBExport.DALs
             }
             strSql.Append(" ) TT");
             strSql.AppendFormat(" WHERE TT.row between {0} and {1}", startIndex, endIndex);
-            return DBA().Select(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -19,7 +19,7 @@ namespace XDBExport.DALs
 		/// 增加一条数据
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override bool DoAdd(Models.Columns model)
+		internal override bool _Create(Models.Columns model)
 		{
 			// Column list, placeholder list and parameter array must all follow the same order.
 			// The values below are assigned by array index, not by name.
@@ -72,7 +72,7 @@ namespace XDBExport.DALs
 			parametersSql[18].Value = model.UserLabel;
 			parametersSql[19].Value = model.ExtendProperty;
 			// Returns true only when the insert affected at least one row.
-			int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parametersSql);
+			int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parametersSql);
 			if (rows > 0)
 			{
 				return true;
@@ -86,7 +86,7 @@ namespace XDBExport.DALs
 		/// 更新一条数据
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override bool DoUpdate(Models.Columns model)
+		internal override bool _Edit(Models.Columns model)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("update Columns set ");
@@ -154,7 +154,7 @@ namespace XDBExport.DALs
 			parametersSql[18].Value = model.UserLabel;
 			parametersSql[19].Value = model.ExtendProperty;
 			// Returns true only when at least one row was changed.
-			int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parametersSql);
+			int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parametersSql);
 			if (rows > 0)
 			{
 				return true;
@@ -169,7 +169,7 @@ namespace XDBExport.DALs
 		/// 删除一条数据
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override bool DoDelete()
+		internal override bool _Delete()
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("delete from Columns ");
@@ -177,7 +177,7 @@ namespace XDBExport.DALs
 			System.Data.SQLite.SQLiteParameter[] parameters = {
 			};
 
-			int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parameters);
+			int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
 			if (rows > 0)
 			{
 				return true;
@@ -191,7 +191,7 @@ namespace XDBExport.DALs
 		///  得到一个对象实体
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override Models.Columns DoLoadDataEntity()
+		internal override Models.Columns _GetObject()
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select Height,StartPointX,StartPointY,StartPointZ,EndPointX,EndPointY,EndPointZ,SectionMaxWidth,SectionMaxHeight,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty from Columns ");
@@ -200,12 +200,12 @@ namespace XDBExport.DALs
 			};
 
 			Models.Columns model = new Models.Columns();
-			DataSet ds = GetDbHelper().Query(strSql.ToString(), parameters);
+			DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
 			// Only the first matching row is turned into a model. When no row matches, null is
 			// returned.
 			if (ds.Tables[0].Rows.Count > 0)
 			{
-				return DoConvertDataRowToModel(ds.Tables[0].Rows[0]);
+				return _CreateObject(ds.Tables[0].Rows[0]);
 			}
 			else
 			{
@@ -218,7 +218,7 @@ namespace XDBExport.DALs
 		/// 得到一个对象实体
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override Models.Columns DoConvertDataRowToModel(DataRow row)
+		internal override Models.Columns _CreateObject(DataRow row)
 		{
 			// A null row still yields a model whose fields all keep their defaults.
 			Models.Columns model = new Models.Columns();
@@ -325,7 +325,7 @@ namespace XDBExport.DALs
 		/// 获得数据列表
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override DataSet DoGetList(string strWhere)
+		internal override DataSet _GetList(string strWhere)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select Height,StartPointX,StartPointY,StartPointZ,EndPointX,EndPointY,EndPointZ,SectionMaxWidth,SectionMaxHeight,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty ");
@@ -337,13 +337,13 @@ namespace XDBExport.DALs
 			{
 				strSql.Append(" where " + strWhere);
 			}
-			return GetDbHelper().Query(strSql.ToString());
+			return SqLiteHelper.ExecuteDataSet(strSql.ToString());
 		}
 		/// <summary>
 		/// 获得记录总数
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override int DoGetRecordCount(string strWhere)
+		internal override int _GetRecordCount(string strWhere)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select count(1) FROM Columns ");
@@ -352,7 +352,7 @@ namespace XDBExport.DALs
 				strSql.Append(" where " + strWhere);
 			}
 			// A null scalar is reported as zero records.
-			object obj = GetDbHelper().GetSingle(strSql.ToString());
+			object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
 			if (obj == null)
 			{
 				return 0;
@@ -367,7 +367,7 @@ namespace XDBExport.DALs
 		/// 分页获取数据列表
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal override DataSet DoGetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+		internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
 		{
 			StringBuilder strSql = new StringBuilder();
 			// The numbered rows are wrapped in an outer query so the Row alias can be filtered. A
@@ -399,7 +399,7 @@ namespace XDBExport.DALs
 			// 11 and endIndex 20 return the second page, rows 11 to 20. An endIndex below
 			// startIndex returns no rows.
 			strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-			return GetDbHelper().Query(strSql.ToString());
+			return SqLiteHelper.ExecuteDataSet(strSql.ToString());
 		}
 		#endregion  BasicMethod
 	}

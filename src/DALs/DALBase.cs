@@ -33,5 +33,10 @@ namespace XDBExport.DALs
             get { return sqLiteHelper; }
             set { sqLiteHelper = value; }
         }
+
+        /// <summary>
+        /// 表名
+        /// </summary>
+        protected string TableName { get; set; }
     }
 }

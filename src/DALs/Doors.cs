@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.SQLite;
-using XDBExport.Util;
 using XDBExport.Models;
 
 namespace XDBExport.DALs
@@ -16,7 +15,7 @@ namespace XDBExport.DALs
         public Doors()
         { }
 
-        internal override bool AddSpecial(Models.Doors model)
+        internal override bool _Create(Models.Doors model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into \"IfcDoor\" (");
@@ -78,7 +77,7 @@ namespace XDBExport.DALs
 
             // One row is inserted per call, so true means that row was written and false means
             // nothing was stored.
-            int rows = GetSqlDbHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -90,7 +89,7 @@ namespace XDBExport.DALs
 
         }
 
-        internal override bool UpdateSpecial(Models.Doors model)
+        internal override bool _Edit(Models.Doors model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update \"IfcDoor\" set ");
@@ -167,7 +166,7 @@ namespace XDBExport.DALs
             parameters[20].Value = model.ExtendProperty;
 
             // This returns false when no row has the model's Id, not only when the update fails.
-            int rows = GetSqlDbHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -178,7 +177,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override bool DeleteAll()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from \"IfcDoor\" ");
@@ -187,7 +186,7 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = {};
 
             // This returns false when the table was already empty, even though nothing went wrong.
-            int rows = GetSqlDbHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -202,7 +201,7 @@ namespace XDBExport.DALs
         /// This has no filter, so it returns the first row the query yields from the whole table,
         /// or null when the table is empty.
         /// </summary>
-        internal override Models.Doors GetModel()
+        internal override Models.Doors _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  * from \"IfcDoor\" ");
@@ -212,11 +211,11 @@ namespace XDBExport.DALs
             };
 
             Models.Doors model = new Models.Doors();
-            DataSet ds = GetSqlDbHelper().ExecuteDataSet(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // With no rows the method returns null, not the empty model built above.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -229,7 +228,7 @@ namespace XDBExport.DALs
         /// fields are therefore skipped and keep the model's defaults, while string fields become
         /// "" rather than null. A null row gives a model with all defaults.
         /// </summary>
-        internal override Models.Doors DataRowToModel(DataRow row)
+        internal override Models.Doors _CreateObject(DataRow row)
         {
             Models.Doors model = new Models.Doors();
             if (row != null)
@@ -353,7 +352,7 @@ namespace XDBExport.DALs
         /// strWhere must not be null because Trim is called on it. An empty or all-blank string
         /// selects every row; otherwise the text is appended as is after "where".
         /// </summary>
-        internal override DataSet GetModel(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  * ");
@@ -362,14 +361,14 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetSqlDbHelper().ExecuteDataSet(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
         /// The same strWhere rule applies here: it must not be null, and a blank value counts every
         /// row.
         /// </summary>
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM \"IfcDoor\" ");
@@ -377,7 +376,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            object obj = GetSqlDbHelper().ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             // A null scalar is reported as zero rows.
             if (obj == null)
             {
@@ -394,7 +393,7 @@ namespace XDBExport.DALs
         /// example, startIndex 11 and endIndex 20 give rows 11 to 20, which is ten records.
         /// strWhere and orderby must not be null.
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -422,7 +421,7 @@ namespace XDBExport.DALs
             // The bounds are formatted into the text as integers, so the page limits need no
             // parameters.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return GetSqlDbHelper().ExecuteDataSet(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

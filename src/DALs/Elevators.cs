@@ -1,4 +1,3 @@
-using HYControls;
 using System;
 using System.Data;
 using System.Data.SQLite;
@@ -22,7 +21,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">实体模型</param>
         /// <returns>成功返回true,失败返回false</returns>
-        internal override bool DoInsert(XDBExport.Models.Elevators model)
+        internal override bool _Create(XDBExport.Models.Elevators model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into Elevators(");
@@ -59,7 +58,7 @@ namespace XDBExport.DALs
 
             // Success means at least one row was written; zero affected rows is reported as false
             // rather than thrown.
-            int rows = GetSqlHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -74,7 +73,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">实体模型</param>
         /// <returns>成功返回true,失败返回false</returns>
-        internal override bool DoUpdate(XDBExport.Models.Elevators model)
+        internal override bool _Edit(XDBExport.Models.Elevators model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update Elevators set ");
@@ -114,7 +113,7 @@ namespace XDBExport.DALs
             parameters[9].Value = model.UserLabel;
             parameters[10].Value = model.ExtendProperty;
 
-            int rows = GetSqlHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -127,14 +126,14 @@ namespace XDBExport.DALs
         /// <summary>
         /// 删除一条数据
         /// </summary>
-        internal override bool DoDelete()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Elevators ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
 
-            int rows = GetSqlHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -147,7 +146,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        internal override XDBExport.Models.Elevators GetModel()
+        internal override XDBExport.Models.Elevators _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from Elevators ");
@@ -156,12 +155,12 @@ namespace XDBExport.DALs
 
 
             XDBExport.Models.Elevators model = new XDBExport.Models.Elevators();
-            DataSet ds = GetSqlHelper().Query(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first returned row is mapped; further matches are ignored, and no match
             // yields null.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -171,7 +170,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        internal override XDBExport.Models.Elevators DataRowToModel(DataRow row)
+        internal override XDBExport.Models.Elevators _CreateObject(DataRow row)
         {
             // A null row gives a model with only default values, not null, so callers cannot tell
             // a missing row from an empty one.
@@ -242,7 +241,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
@@ -254,12 +253,12 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetSqlHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
         /// 获取记录总数
         /// </summary>
-        internal override int GetRowCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT Count(*) FROM Elevators ");
@@ -271,7 +270,7 @@ namespace XDBExport.DALs
             }
             // A null scalar is reported as 0; a count above int.MaxValue would make
             // Convert.ToInt32 throw an OverflowException.
-            object obj = GetSqlHelper().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -285,7 +284,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 分页获取数据列表
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
@@ -309,7 +308,7 @@ namespace XDBExport.DALs
             // startIndex and endIndex are formatted into the SQL text as integers; both ends are
             // inclusive, so 1 and 10 cover ten ranks.
             strSql.AppendFormat(" WHERE RecordRank BETWEEN {0} and {1}", startIndex, endIndex);
-            return GetSqlHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 		#endregion
     }

@@ -26,7 +26,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        internal override bool Add(XDBExport.Models.Geometrys model)
+        internal override bool _Create(XDBExport.Models.Geometrys model)
         {
 
             StringBuilder sbSql = new StringBuilder();
@@ -69,7 +69,7 @@ namespace XDBExport.DALs
 
 
             // Add returns true only if at least one row was inserted.
-            if (GetDbHelper().ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
                 return true;
             else
                 return false;
@@ -80,7 +80,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        internal override bool Update(XDBExport.Models.Geometrys model)
+        internal override bool _Edit(XDBExport.Models.Geometrys model)
         {
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("UPDATE [Geometrys] SET ");
@@ -125,7 +125,7 @@ namespace XDBExport.DALs
             parameters[11].Value = model.ExtendProperty;
 
 
-            if (GetDbHelper().ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
                 return true;
             else
                 return false;
@@ -134,7 +134,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 删除全部数据
         /// </summary>
-        internal override bool DeleteAll()
+        internal override bool _Delete()
         {
             StringBuilder sbSql = new StringBuilder();
             sbSql.Append("Delete from [Geometrys]");
@@ -143,7 +143,7 @@ namespace XDBExport.DALs
 
             // DeleteAll reports false when the table was already empty, because no rows were
             // affected. That result does not mean the delete failed.
-            if (GetDbHelper().ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
                 return true;
             else
                 return false;
@@ -152,7 +152,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得第一条数据
         /// </summary>
-        internal override XDBExport.Models.Geometrys GetModel()
+        internal override XDBExport.Models.Geometrys _GetObject()
         {
 
             StringBuilder sbSql = new StringBuilder();
@@ -161,12 +161,12 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = { };
             var model = new XDBExport.Models.Geometrys();
 
-            var data = GetDbHelper().GetDataSet(sbSql.ToString(), parameters);
+            var data = SqLiteHelper.ExecuteDataSet(sbSql.ToString(), parameters);
             // GetModel reads only the first table of the data set. Without an ORDER BY, which row
             // counts as first is left to SQLite.
             if (data.Tables[0].Rows.Count > 0)
             {
-                return this.RowToModel(data.Tables[0].Rows[0]);
+                return this._CreateObject(data.Tables[0].Rows[0]);
             }
             return null;
         }
@@ -174,7 +174,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        internal override XDBExport.Models.Geometrys RowToModel(DataRow row)
+        internal override XDBExport.Models.Geometrys _CreateObject(DataRow row)
         {
             XDBExport.Models.Geometrys model = new XDBExport.Models.Geometrys();
             // A null row yields an empty model instead of null. GetModel returns null only when
@@ -244,7 +244,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT Id,ComponentCategory,Vertices,VertexIndexes,Normals,NormalIndexes,TextrueCoordIndexes,TextrueCoords,MaterialIds,Guid,UserLabel,ExtendProperty ");
@@ -255,13 +255,13 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetDbHelper().GetDataSet(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
         /// 获得数据总数
         /// </summary>
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM [Geometrys] ");
@@ -271,7 +271,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            object obj = GetDbHelper().ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             // A null scalar is treated as zero rows. Convert.ToInt32 handles the integer that
             // SQLite returns from count(1).
             if (obj == null)
@@ -288,7 +288,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 分页获取数据列表
         /// </summary>
-        internal override DataSet GetListByPageNew(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT [ComponentCategory],[Vertices],[VertexIndexes],[Normals],[NormalIndexes],[TextrueCoordIndexes],[TextrueCoords],[MaterialIds],[Id],[Guid],[UserLabel],[ExtendProperty] ");
@@ -317,7 +317,7 @@ namespace XDBExport.DALs
             // number of rows skipped and endIndex is the number of rows returned. For example, 20
             // and 10 return rows 21 to 30 of the ordered result.
             strSql.AppendFormat("{0:d},{1:d} ;", startIndex, endIndex);
-            return GetDbHelper().GetDataSet(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         #endregion

@@ -24,7 +24,7 @@ namespace XDBExport.DALs
         /// statement reports at least one affected row.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool Add(Models.HandrailBreastBoards model)
+        internal override bool _Create(Models.HandrailBreastBoards model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into HandrailBreastBoards(");
@@ -79,13 +79,13 @@ namespace XDBExport.DALs
 
             // ExecuteSql returns the affected row count, so zero or a negative value maps to
             // false.
-            int retVal = base.DBHelperSQLite.ExecuteSql(strSql.ToString(), parameters);
+            int retVal = base.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (retVal > 0) { return true; }
             return false;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool Update(Models.HandrailBreastBoards model)
+        internal override bool _Edit(Models.HandrailBreastBoards model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into HandrailBreastBoards(");
@@ -136,27 +136,27 @@ namespace XDBExport.DALs
             parameters[15].Value = model.AntiSlideMeasure;
             parameters[16].Value = model.AntiPenetrationMeasure;
 
-            int retVal = base.DBHelperSQLite.ExecuteSql(strSql.ToString(), parameters);
+            int retVal = base.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (retVal > 0) { return true; }
             return false;
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool Delete()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from HandrailBreastBoards");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
 
-            int retVal = base.DBHelperSQLite.ExecuteSql(strSql.ToString(), parameters);
+            int retVal = base.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (retVal > 0) { return true; }
             return false;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.HandrailBreastBoards GetModel()
+        internal override Models.HandrailBreastBoards _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ");
@@ -166,12 +166,12 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = { };
 
             Models.HandrailBreastBoards model = new Models.HandrailBreastBoards();
-            DataSet ds = base.DBHelperSQLite.Query(strSql.ToString(), parameters);
+            DataSet ds = base.SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first row is turned into a model, and any further rows are ignored. An
             // empty result gives null rather than an empty model.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -181,7 +181,7 @@ namespace XDBExport.DALs
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.HandrailBreastBoards DataRowToModel(DataRow row)
+        internal override Models.HandrailBreastBoards _CreateObject(DataRow row)
         {
             Models.HandrailBreastBoards model = new Models.HandrailBreastBoards();
             // A null row yields a freshly constructed model with default values, not null.
@@ -282,7 +282,7 @@ namespace XDBExport.DALs
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,HandrailHeight,FinishedHeight,BlsSpacing,AntiClimbMeasure,AntiSlideMeasure,AntiPenetrationMeasure ");
@@ -293,11 +293,11 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return base.DBHelperSQLite.Query(strSql.ToString());
+            return base.SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM HandrailBreastBoards ");
@@ -307,7 +307,7 @@ namespace XDBExport.DALs
             }
             // GetSingle returns null when the query yields no value. In that case the count is
             // reported as zero.
-            object obj = DBHelperSQLite.GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -324,7 +324,7 @@ namespace XDBExport.DALs
         #region  ExtensionMethod
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -356,7 +356,7 @@ namespace XDBExport.DALs
             // and endIndex 20 return rows 11 through 20, which is ten records. When startIndex is
             // greater than endIndex, nothing is returned.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return DBHelperSQLite.Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         #endregion  ExtensionMethod

@@ -17,7 +17,7 @@ namespace XDBExport.DALs
 
 		}
 
-		internal override bool Add(XDBExport.Models.LODRelations model)
+		internal override bool _Create(XDBExport.Models.LODRelations model)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("insert into [LODRelations] (");
@@ -58,7 +58,7 @@ namespace XDBExport.DALs
 			int rows = 0;
 
 			// True only when at least one row was inserted.
-			rows = GetDBHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+			rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
 			if (rows > 0)
 			{
 				return true;
@@ -69,7 +69,7 @@ namespace XDBExport.DALs
 			}
 		}
 
-		internal override bool Update(XDBExport.Models.LODRelations model)
+		internal override bool _Edit(XDBExport.Models.LODRelations model)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("update [LODRelations] set ");
@@ -101,7 +101,7 @@ namespace XDBExport.DALs
 
 			int rows = 0;
 
-			rows = GetDBHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+			rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
 			if (rows > 0)
 			{
 				return true;
@@ -116,7 +116,7 @@ namespace XDBExport.DALs
 		/// Returns false on an empty table, because no rows are deleted. So false does not mean the
 		/// delete failed.
 		/// </summary>
-		internal override bool DeleteAll()
+		internal override bool _Delete()
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("delete from [LODRelations] ");
@@ -124,7 +124,7 @@ namespace XDBExport.DALs
 
 			int rows = 0;
 
-			rows = GetDBHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+			rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
 			if (rows > 0)
 			{
 				return true;
@@ -135,7 +135,7 @@ namespace XDBExport.DALs
 			}
 		}
 
-		internal override XDBExport.Models.LODRelations FindM()
+		internal override XDBExport.Models.LODRelations _GetObject()
 		{
 			StringBuilder strSql = new StringBuilder();
 			// TOP is not SQLite syntax. SQLite limits rows with LIMIT, so this statement as
@@ -144,10 +144,10 @@ namespace XDBExport.DALs
 			SQLiteParameter[] parameters = new SQLiteParameter[] { };
 
 			XDBExport.Models.LODRelations model = new XDBExport.Models.LODRelations();
-			DataSet ds = GetDBHelper().Find(strSql.ToString(), parameters);
+			DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
 			if (ds.Tables[0].Rows.Count > 0)
 			{
-				return RowToModel(ds.Tables[0].Rows[0]);
+				return _CreateObject(ds.Tables[0].Rows[0]);
 			}
 			else
 			{
@@ -155,7 +155,7 @@ namespace XDBExport.DALs
 			}
 		}
 
-		internal override XDBExport.Models.LODRelations RowToModel(DataRow row)
+		internal override XDBExport.Models.LODRelations _CreateObject(DataRow row)
 		{
 			XDBExport.Models.LODRelations model = new XDBExport.Models.LODRelations();
 			if (row != null)
@@ -198,7 +198,7 @@ namespace XDBExport.DALs
 			return model;
 		}
 
-		internal override DataSet GetList(string strWhere)
+		internal override DataSet _GetList(string strWhere)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select GraphicElementId,GeometryId,[Grade],Id,[Guid],UserLabel,ExtendProperty ");
@@ -209,10 +209,10 @@ namespace XDBExport.DALs
 			{
 				strSql.Append(" where " + strWhere);
 			}
-			return GetDBHelper().Query(strSql.ToString());
+			return SqLiteHelper.ExecuteDataSet(strSql.ToString());
 		}
 
-		internal override int GetRecordCount(string strWhere)
+		internal override int _GetRecordCount(string strWhere)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select count(1) FROM [LODRelations] ");
@@ -221,7 +221,7 @@ namespace XDBExport.DALs
 				strSql.Append(" where " + strWhere);
 			}
 			// A null result means no value came back, and it is reported as a count of 0.
-			object obj = GetDBHelper().GetSingle(strSql.ToString());
+			object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
 			if (obj == null)
 			{
 				return 0;
@@ -232,7 +232,7 @@ namespace XDBExport.DALs
 			}
 		}
 
-		internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+		internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("SELECT * FROM ( ");
@@ -257,7 +257,7 @@ namespace XDBExport.DALs
 			// Both bounds are inclusive and Row starts at 1. For example, startIndex 11 and
 			// endIndex 20 return rows 11 through 20, ten rows in all.
 			strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-			return GetDBHelper().Query(strSql.ToString());
+			return SqLiteHelper.ExecuteDataSet(strSql.ToString());
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace XDBExport.DALs
 		{ }
 		
 		#region  BasicMethod
-		internal override bool Add(XDBExport.Models.Lanes model)
+		internal override bool _Create(XDBExport.Models.Lanes model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("insert into Lanes(");
@@ -53,7 +53,7 @@ namespace XDBExport.DALs
 			// round trips go through text formatting.
 			parameters[12].Value = model.Width;
 
-			int rows=GetHelper().ExecuteSql(strSql.ToString(),parameters);
+			int rows=SqLiteHelper.ExecuteNonQuery(strSql.ToString(),parameters);
 			// Reports whether at least one row was written; a constraint violation surfaces as an
 			// exception from the helper, not as false.
 			if (rows > 0)
@@ -69,7 +69,7 @@ namespace XDBExport.DALs
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		internal override bool Update(XDBExport.Models.Lanes model)
+		internal override bool _Edit(XDBExport.Models.Lanes model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("update Lanes set ");
@@ -116,7 +116,7 @@ namespace XDBExport.DALs
 			parameters[11].Value = model.IsHigher;
 			parameters[12].Value = model.Width;
 
-			int rows=GetHelper().ExecuteSql(strSql.ToString(),parameters);
+			int rows=SqLiteHelper.ExecuteNonQuery(strSql.ToString(),parameters);
 			if (rows > 0)
 			{
 				return true;
@@ -130,7 +130,7 @@ namespace XDBExport.DALs
 		/// <summary>
 		/// 删除数据
 		/// </summary>
-		internal override bool Delete()
+		internal override bool _Delete()
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from Lanes ");
@@ -138,7 +138,7 @@ namespace XDBExport.DALs
 			SQLiteParameter[] parameters = {
 			};
 
-			int rows=GetHelper().ExecuteSql(strSql.ToString(),parameters);
+			int rows=SqLiteHelper.ExecuteNonQuery(strSql.ToString(),parameters);
 			if (rows > 0)
 			{
 				return true;
@@ -152,7 +152,7 @@ namespace XDBExport.DALs
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		internal override XDBExport.Models.Lanes GetModel()
+		internal override XDBExport.Models.Lanes _GetObject()
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select  top 1 Name,Domain,Transformer,GeometryId,StoreyId,IsShell,[Location],Id,[Guid],UserLabel,ExtendProperty,IsHigher,Width from Lanes ");
@@ -161,12 +161,12 @@ namespace XDBExport.DALs
 			};
 
 			XDBExport.Models.Lanes model=new XDBExport.Models.Lanes();
-			DataSet ds = GetHelper().Query(strSql.ToString(),parameters);
+			DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(),parameters);
 			// Only the first row of the first table is mapped; an empty result returns null rather
 			// than an empty model.
 			if(ds.Tables[0].Rows.Count>0)
 			{
-				return DataRowToModel(ds.Tables[0].Rows[0]);
+				return _CreateObject(ds.Tables[0].Rows[0]);
 			}
 			else
 			{
@@ -179,7 +179,7 @@ namespace XDBExport.DALs
 		/// checks leave numeric and flag fields at their model defaults. Text fields instead
 		/// receive an empty string.
 		/// </summary>
-		internal override XDBExport.Models.Lanes DataRowToModel(DataRow row)
+		internal override XDBExport.Models.Lanes _CreateObject(DataRow row)
 		{
 			XDBExport.Models.Lanes model=new XDBExport.Models.Lanes();
 			if (row != null)
@@ -266,7 +266,7 @@ namespace XDBExport.DALs
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		internal override DataSet GetList(string strWhere)
+		internal override DataSet _GetList(string strWhere)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select Name,Domain,Transformer,GeometryId,StoreyId,IsShell,[Location],Id,[Guid],UserLabel,ExtendProperty,IsHigher,Width ");
@@ -277,13 +277,13 @@ namespace XDBExport.DALs
 			{
 				strSql.Append(" where "+strWhere);
 			}
-			return GetHelper().Select(strSql.ToString());
+			return SqLiteHelper.ExecuteDataSet(strSql.ToString());
 		}
 
 		/// <summary>
 		/// 获取记录总数
 		/// </summary>
-		internal override int GetRecordCount(string strWhere)
+		internal override int _GetRecordCount(string strWhere)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select count(1) FROM Lanes ");
@@ -292,7 +292,7 @@ namespace XDBExport.DALs
 			{
 				strSql.Append(" where "+strWhere);
 			}
-			object obj = GetHelper().GetSingle(strSql.ToString());
+			object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
 			// A null scalar is reported as zero records.
 			if (obj == null)
 			{
@@ -306,7 +306,7 @@ namespace XDBExport.DALs
 		/// <summary>
 		/// 分页获取数据列表
 		/// </summary>
-		internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+		internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("SELECT * FROM (  ");
@@ -335,7 +335,7 @@ namespace XDBExport.DALs
 			// Both bounds are inclusive and ROW_NUMBER starts at 1, so startIndex 1 and endIndex
 			// 10 return the first ten rows, and 11 to 20 the next ten.
 			strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-			return GetHelper().Select(strSql.ToString());
+			return SqLiteHelper.ExecuteDataSet(strSql.ToString());
 		}
 
 		#endregion  BasicMethod

@@ -16,7 +16,7 @@ namespace XDBExport.DALs
 
         }
 
-        internal override bool Add(XDBExport.Models.Materials model)
+        internal override bool _Create(XDBExport.Models.Materials model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into [XDBMaterial] (");
@@ -54,7 +54,7 @@ namespace XDBExport.DALs
 
             // Returns true if at least one row was inserted. A failure inside the helper is not
             // caught here.
-            rows = GetDBHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -65,7 +65,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override bool Update(XDBExport.Models.Materials model)
+        internal override bool _Edit(XDBExport.Models.Materials model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update [XDBMaterial] set ");
@@ -94,7 +94,7 @@ namespace XDBExport.DALs
 
             int rows = 0;
 
-            rows = GetDBHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -108,7 +108,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// Deleting from an already empty table returns false even though nothing went wrong.
         /// </summary>
-        internal override bool DeleteAll()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from [XDBMaterial] ");
@@ -116,7 +116,7 @@ namespace XDBExport.DALs
 
             int rows = 0;
 
-            rows = GetDBHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -127,7 +127,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override XDBExport.Models.Materials FindM()
+        internal override XDBExport.Models.Materials _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             // TOP is not SQLite syntax. SQLite uses LIMIT, so this statement as written does not
@@ -138,10 +138,10 @@ namespace XDBExport.DALs
             XDBExport.Models.Materials model = new XDBExport.Models.Materials();
             // Only the first table of the returned set is read. An empty result gives null, not an
             // empty model.
-            DataSet ds = GetDBHelper().Find(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return RowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -149,7 +149,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override XDBExport.Models.Materials RowToModel(DataRow row)
+        internal override XDBExport.Models.Materials _CreateObject(DataRow row)
         {
             XDBExport.Models.Materials model = new XDBExport.Models.Materials();
             if (row != null)
@@ -186,7 +186,7 @@ namespace XDBExport.DALs
             return model;
         }
 
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             // This selects every column, while the LODRelations listing names its columns. Any
@@ -199,10 +199,10 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetDBHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM [XDBMaterial] ");
@@ -212,7 +212,7 @@ namespace XDBExport.DALs
             }
             // A null scalar is treated as zero rows. Any other value is converted with
             // Convert.ToInt32.
-            object obj = GetDBHelper().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -223,7 +223,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -250,7 +250,7 @@ namespace XDBExport.DALs
             // This is an inclusive range. startIndex 1 and endIndex 50 return the first 50
             // materials in the chosen order.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return GetDBHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -21,7 +21,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        internal override bool InsertDataBase(Models.Platforms model)
+        internal override bool _Create(Models.Platforms model)
         {
             StringBuilder strSql = new StringBuilder();
             // INSERT OR REPLACE deletes any existing row that breaks a unique constraint and
@@ -62,7 +62,7 @@ namespace XDBExport.DALs
             parameters[12].Value = model.UserLabel;
             parameters[13].Value = model.ExtendProperty;
             // Returns true when at least one row was written.
-            if (Access().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -75,7 +75,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        internal override bool UpdateDataBase(Models.Platforms model)
+        internal override bool _Edit(Models.Platforms model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("UPDATE Platforms SET ");
@@ -113,7 +113,7 @@ namespace XDBExport.DALs
             parameters[12].Value = model.UserLabel;
             parameters[13].Value = model.ExtendProperty;
             // Returns false when no row has the given Id. No row is inserted in that case.
-            if (Access().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -126,7 +126,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 删除全部数据
         /// </summary>
-        internal override bool Clear()
+        internal override bool _Delete()
         {
 
             StringBuilder strSql = new StringBuilder();
@@ -134,7 +134,7 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = {
 					};
             // Returns false when the table was already empty, even though nothing went wrong.
-            if (Access().ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -147,7 +147,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        internal override Models.Platforms GetModel()
+        internal override Models.Platforms _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from DeviceComponents where Type=26 ");
@@ -155,13 +155,13 @@ namespace XDBExport.DALs
 					};
 
             Models.Platforms model = new Models.Platforms();
-            DataSet ds = Access().Query(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first row returned is mapped. Any further rows are ignored, and an empty
             // result gives null.
             if (ds.Tables[0].Rows.Count > 0)
             {
 
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -172,7 +172,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        internal override Models.Platforms DataRowToModel(DataRow row)
+        internal override Models.Platforms _CreateObject(DataRow row)
         {
             // A null row gives a model that keeps all its default values.
             Models.Platforms model = new Models.Platforms();
@@ -264,7 +264,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
@@ -275,13 +275,13 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return Access().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
         /// 获取记录总数
         /// </summary>
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM Platforms ");
@@ -291,7 +291,7 @@ namespace XDBExport.DALs
             }
             // count(1) always returns one row. The null branch is reached only if GetSingle
             // returns null.
-            object obj = Access().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -305,7 +305,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得查询分页数据
         /// </summary>
-        internal override DataSet GetList(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -334,7 +334,7 @@ namespace XDBExport.DALs
             // index returns the same rows as passing 1.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
             // The result includes the extra Row column along with the table's own columns.
-            return Access().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -19,7 +19,7 @@ namespace XDBExport.DALs
         {
         }
 
-        internal override bool Insert(Models.ProjectInformations model)
+        internal override bool _Create(Models.ProjectInformations model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into ProjectInformations (");
@@ -47,7 +47,7 @@ namespace XDBExport.DALs
             parameters[6].Value = model.ExtendProperty;
 
             // True only when at least one row was affected.
-            if (this.DBHelperB().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -58,7 +58,7 @@ namespace XDBExport.DALs
         }
 
 
-        internal override bool Update(Models.ProjectInformations model)
+        internal override bool _Edit(Models.ProjectInformations model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update ProjectInformations set ");
@@ -87,7 +87,7 @@ namespace XDBExport.DALs
             parameters[5].Value = model.UserLabel;
             parameters[6].Value = model.ExtendProperty;
 
-            if (this.DBHelperB().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -97,7 +97,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override bool Delete()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from ProjectInformations ");
@@ -106,7 +106,7 @@ namespace XDBExport.DALs
             // ExecuteSql signature.
             SQLiteParameter[] parameters = {};
             
-            if (this.DBHelperB().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -116,19 +116,19 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override Models.ProjectInformations Find()
+        internal override Models.ProjectInformations _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select BasePointX,BasePointY,BasePointZ,Id,Guid,UserLabel,ExtendProperty from ProjectInformations ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = {};
             Models.ProjectInformations model = new Models.ProjectInformations();
-            DataSet ds = this.DBHelperB().Query(strSql.ToString(), parameters);
+            DataSet ds = this.SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first returned row is converted. No rows gives null rather than an empty
             // model.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return this.ConvertToModel(ds.Tables[0].Rows[0]);
+                return this._CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -136,7 +136,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override Models.ProjectInformations ConvertToModel(DataRow row)
+        internal override Models.ProjectInformations _CreateObject(DataRow row)
         {
             Models.ProjectInformations model = new Models.ProjectInformations();
             // A null row still yields a new model with every property at its default.
@@ -183,7 +183,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             // Only id and the three base point columns are returned. SQLite matches column names
@@ -196,13 +196,13 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return this.DBHelperB().Query(strSql.ToString());
+            return this.SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
         /// 获取记录总数
         /// </summary>
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM ProjectInformations ");
@@ -211,7 +211,7 @@ namespace XDBExport.DALs
                 strSql.Append(" where " + strWhere);
             }
             // GetSingle may return null. That case is reported as a count of 0.
-            object obj = this.DBHelperB().GetSingle(strSql.ToString());
+            object obj = this.SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -227,7 +227,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 分页获取数据列表
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" SELECT ");
@@ -257,7 +257,7 @@ namespace XDBExport.DALs
             // endIndex 20 give at most 10 rows. The bounds are formatted into the SQL text, not
             // passed as parameters.
             strSql.AppendFormat(" WHERE TT.row between {0} and {1}", startIndex, endIndex);
-            return this.DBHelperB().Query(strSql.ToString());
+            return this.SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -1,4 +1,3 @@
-using HYControls;
 using System;
 using System.Data;
 using System.Data.SQLite;
@@ -24,7 +23,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">构件属性中间表.</param>
         /// <returns></returns>
-        internal override bool Add(Models.Proxys model)
+        internal override bool _Create(Models.Proxys model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("INSERT INTO  PROXYS (");
@@ -68,7 +67,7 @@ namespace XDBExport.DALs
             parameters[12].Value = model.ExtendProperty;
 
             // This succeeds only when at least one row was inserted.
-            if (DBServices().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -81,7 +80,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">构件属性中间表.</param>
         /// <returns></returns>
-        internal override bool AddTrans(Models.Proxys model)
+        internal override bool _Edit(Models.Proxys model)
         {
             StringBuilder strSql = new StringBuilder();
             // The statement and the parameters match Add, so a column change must be made in both
@@ -125,7 +124,7 @@ namespace XDBExport.DALs
             parameters[12].Value = model.ExtendProperty;
             
             // Success means at least one row was inserted by this statement.
-            if (DBServices().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -136,7 +135,7 @@ namespace XDBExport.DALs
         /// 清空属性数据表.
         /// </summary>
         /// <returns></returns>
-        internal override bool ClearTableData()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             // There is no WHERE clause, so every component row is removed.
@@ -144,7 +143,7 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = new SQLiteParameter[] { };
             // This returns false when the table was already empty, because no rows were affected.
             // A false result does not mean the delete failed.
-            if (DBServices().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -157,7 +156,7 @@ namespace XDBExport.DALs
         /// 获取对象
         /// </summary>
         /// <returns></returns>
-        internal override Models.Proxys IetObject()
+        internal override Models.Proxys _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             // There is no ORDER BY, so the row returned is whichever one SQLite yields first, not
@@ -165,11 +164,11 @@ namespace XDBExport.DALs
             strSql.Append(@"SELECT ComponentCategory,CateId,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,
                 Location,Id,Guid,UserLabel,ExtendProperty FROM PROXYS");
             SQLiteParameter[] parameters = new SQLiteParameter[] { };
-            var ds = DBServices().Query(strSql.ToString(), parameters);
+            var ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // An empty table gives null rather than an empty model.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
 
             return null;
@@ -181,7 +180,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="row"></param>
         /// <returns></returns>
-        internal override Models.Proxys DataRowToModel(DataRow row)
+        internal override Models.Proxys _CreateObject(DataRow row)
         {
             // A null row gives a model that keeps all its default values.
             Models.Proxys model = new Models.Proxys();
@@ -262,7 +261,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="strWhere"></param>
         /// <returns></returns>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"SELECT ROW_NUMBER() OVER ((ORDER BY Id ASC)) RowNumber, 
@@ -286,7 +285,7 @@ namespace XDBExport.DALs
                 strSql.Append(" WHERE " + strWhere);
             }
 
-            return DBServices().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
@@ -294,7 +293,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="strWhere"></param>
         /// <returns></returns>
-        internal override int GetRecordsCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT count(1) FROM PROXYS");
@@ -305,7 +304,7 @@ namespace XDBExport.DALs
             }
 
             // A null result from GetSingle is reported as 0 records.
-            object obj = DBServices().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -324,7 +323,7 @@ namespace XDBExport.DALs
         /// <param name="startIndex"></param>
         /// <param name="endIndex"></param>
         /// <returns></returns>
-        internal override DataSet GetPageList(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"SELECT * FROM ( ");
@@ -354,7 +353,7 @@ namespace XDBExport.DALs
             // Both bounds are inclusive and ROW_NUMBER starts at 1, so startIndex 1 and endIndex
             // 10 return the first ten rows and startIndex 11 and endIndex 20 return the next ten.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return DBServices().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
     }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.SQLite;
-using XDBExport.Utilities;
 using XDBExport.Models;
 using System.Data.Common;
 
@@ -22,7 +21,7 @@ namespace XDBExport.DALs
         /// Writes every column of the model, Id and Guid included. The result is true only when at
         /// least one row changed.
         /// </summary>
-        internal override bool Update(XDBExport.Models.Ramps model)
+        internal override bool _Edit(XDBExport.Models.Ramps model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update Ramps set ");
@@ -83,7 +82,7 @@ namespace XDBExport.DALs
             parameters[15].Value = model.ExtendProperty;
             // ExecuteSql returns the number of affected rows, so zero matched rows gives false
             // rather than an exception.
-            int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -98,7 +97,7 @@ namespace XDBExport.DALs
         /// generated here. The column list, the value list and the parameter array must stay in the
         /// same order.
         /// </summary>
-        internal override bool Add(XDBExport.Models.Ramps model)
+        internal override bool _Create(XDBExport.Models.Ramps model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into Ramps(");
@@ -139,7 +138,7 @@ namespace XDBExport.DALs
             parameters[13].Value = model.Guid;
             parameters[14].Value = model.UserLabel;
             parameters[15].Value = model.ExtendProperty;
-            int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -152,13 +151,13 @@ namespace XDBExport.DALs
         /// <summary>
         /// Returns true only when at least one row was deleted.
         /// </summary>
-        internal override bool DeleteList()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Ramps ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[0];
-            int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -171,17 +170,17 @@ namespace XDBExport.DALs
         /// <summary>
         /// Only the first returned row is mapped. An empty result gives null, not an empty model.
         /// </summary>
-        internal override XDBExport.Models.Ramps GetModel()
+        internal override XDBExport.Models.Ramps _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ClearWidth,ThorizontalLength,Height,LongitudinalGrade,CrossFall,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty from Ramps ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[0];
             XDBExport.Models.Ramps model = new XDBExport.Models.Ramps();
-            DataSet ds = GetDbHelper().Query(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -192,7 +191,7 @@ namespace XDBExport.DALs
         /// A null row gives a model with every property at its default. A column whose text is
         /// empty, as DBNull is, leaves that property untouched instead of failing to parse.
         /// </summary>
-        internal override XDBExport.Models.Ramps DataRowToModel(DataRow row)
+        internal override XDBExport.Models.Ramps _CreateObject(DataRow row)
         {
             XDBExport.Models.Ramps model = new XDBExport.Models.Ramps();
             if (row != null)
@@ -284,7 +283,7 @@ namespace XDBExport.DALs
         /// strWhere is appended verbatim after "where", so it must be a complete SQL condition. A
         /// blank or whitespace string returns every row, and null throws on Trim.
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
@@ -293,13 +292,13 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
         /// count(1) counts every matching row whatever the column values are. A null scalar result
         /// is reported as 0.
         /// </summary>
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM Ramps ");
@@ -309,7 +308,7 @@ namespace XDBExport.DALs
             }
             // Convert.ToInt32 accepts the Int64 that SQLite returns for count, so no cast is
             // needed.
-            object obj = GetDbHelper().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -324,7 +323,7 @@ namespace XDBExport.DALs
         /// starting at 1. For example, 11 to 20 gives ten rows, the second page of ten. Neither
         /// orderby nor strWhere may be null, because both are trimmed.
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -352,7 +351,7 @@ namespace XDBExport.DALs
             // startIndex and endIndex are ints formatted straight into the text. If startIndex is
             // greater than endIndex, the result is empty.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -19,7 +19,7 @@ namespace XDBExport.DALs
         #endregion
         #region New functions
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Boolean _Add(Models.Roofs model)
+        internal override Boolean _Create(Models.Roofs model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into Roofs (");
@@ -60,7 +60,7 @@ namespace XDBExport.DALs
 
             // True only when at least one row was written; a statement that affects no rows
             // reports false.
-            if (this.DBHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -70,7 +70,7 @@ namespace XDBExport.DALs
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Boolean _Update(Models.Roofs model)
+        internal override Boolean _Edit(Models.Roofs model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update Roofs set ");
@@ -118,7 +118,7 @@ namespace XDBExport.DALs
             parameters[11].Value = model.UserLabel;
             parameters[12].Value = model.ExtendProperty;
 
-            if (this.DBHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -128,34 +128,34 @@ namespace XDBExport.DALs
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Boolean _DeleteAll()
+        internal override Boolean _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Roofs ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
-            if (this.DBHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
                 return true;
             else
                 return false;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.Roofs _SelectModel()
+        internal override Models.Roofs _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from Roofs ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
-            DataSet ds = this.DBHelper.ExecuteQuery(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first returned row is mapped; any further rows are ignored, and an empty
             // result gives null.
             if (ds.Tables[0].Rows.Count > 0)
-                return _TurnModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             else
                 return null;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.Roofs _TurnModel(DataRow row)
+        internal override Models.Roofs _CreateObject(DataRow row)
         {
             // A null row yields a model with every property left at its default value.
             Models.Roofs model = new Models.Roofs();
@@ -230,7 +230,7 @@ namespace XDBExport.DALs
             return model;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet _Select(String strWhere)
+        internal override DataSet _GetList(String strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             // Columns are listed explicitly, so a column added to the table will not appear here
@@ -243,10 +243,10 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return this.DBHelper.ExecuteQuery(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override int _GetCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM Roofs ");
@@ -255,7 +255,7 @@ namespace XDBExport.DALs
                 strSql.Append(" where " + strWhere);
             }
             // A null scalar is treated as a count of zero.
-            object obj = this.DBHelper.ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -291,7 +291,7 @@ namespace XDBExport.DALs
             // BETWEEN includes both ends: startIndex 11 and endIndex 20 return up to 10 rows, the
             // 11th through 20th in the chosen order.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return this.DBHelper.ExecuteQuery(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         #endregion
     } // class

@@ -95,7 +95,7 @@ namespace XDBExport.DALs
             if (dataFile == null) throw new ArgumentNullException("dataFile");
             if (!System.IO.File.Exists(dataFile))
             {
-                System.IO.File.Copy(Product.DataLocation + @"XDBExport\Data.sqlite", dataFile);
+                System.IO.File.Copy(Path.Combine(Product.DataLocation, "XDBExport", "Data.sqlite"), dataFile);
             }
 
             SQLiteConnection result = new SQLiteConnection();

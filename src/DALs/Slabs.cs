@@ -14,7 +14,7 @@ namespace XDBExport.DALs
     {
         public Slabs() : base() { }
 
-        internal override bool Add(Models.Slabs model)
+        internal override bool _Create(Models.Slabs model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("insert into Slabs(");
@@ -66,7 +66,7 @@ namespace XDBExport.DALs
             parameters[15].Value = model.PlatformWidth;
             // Returns true only when at least one row was written. Zero affected rows gives false
             // and does not throw.
-            int rows = GetSQLiteHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -77,7 +77,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override bool Update(Models.Slabs model)
+        internal override bool _Edit(Models.Slabs model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update Slabs set ");
@@ -135,7 +135,7 @@ namespace XDBExport.DALs
             parameters[13].Value = model.UserLabel;
             parameters[14].Value = model.ExtendProperty;
             parameters[15].Value = model.PlatformWidth;
-            int rows = GetSQLiteHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -146,13 +146,13 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override bool DeleteAll()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Slabs ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
-            int rows = GetSQLiteHelper().ExecuteNonQuery(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -163,18 +163,18 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override Models.Slabs FindModel()
+        internal override Models.Slabs _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  top 1  FireResistanceRating,Thickness,IsRoof,Area,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,PlatformWidth from Slabs ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
-            DataSet ds = GetSQLiteHelper().ExecuteDataSet(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first returned row becomes a model. An empty result gives null, not an
             // empty model.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
 
             return null;
@@ -185,7 +185,7 @@ namespace XDBExport.DALs
         /// default. A column whose text is empty, including DBNull, leaves the default in place for
         /// numeric fields.
         /// </summary>
-        internal override Models.Slabs DataRowToModel(DataRow row)
+        internal override Models.Slabs _CreateObject(DataRow row)
         {
             Models.Slabs model = new Models.Slabs();
             if (row != null)
@@ -277,7 +277,7 @@ namespace XDBExport.DALs
             return model;
         }
 
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  FireResistanceRating,Thickness,IsRoof,Area,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,PlatformWidth ");
@@ -290,10 +290,10 @@ namespace XDBExport.DALs
                 strSql.Append(" where " + strWhere);
             }
 
-            return GetSQLiteHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             // count(0) counts every matching row. The constant is never null, so it counts the
@@ -304,7 +304,7 @@ namespace XDBExport.DALs
                 strSql.Append(" where " + strWhere);
             }
 
-            object obj = GetSQLiteHelper().ExecuteScalar(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             // A null scalar is reported as 0 rows.
             if (obj == null)
             {
@@ -320,7 +320,7 @@ namespace XDBExport.DALs
         /// Returns one page of rows numbered from 1 in the given order. The page is selected by row
         /// number, not by Id.
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -349,7 +349,7 @@ namespace XDBExport.DALs
             // Both bounds are inclusive. startIndex 11 and endIndex 20 return up to 10 rows,
             // numbers 11 through 20. A startIndex greater than endIndex returns no rows.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return GetSQLiteHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

@@ -20,7 +20,7 @@ namespace XDBExport.DALs
         /// Inserts one room as a new row and returns true when at least one row was written.
         /// Nothing here stops a second row with the same Id and Guid.
         /// </summary>
-        internal override bool Add(Models.Spaces model)
+        internal override bool _Create(Models.Spaces model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("INSERT INTO Space(");
@@ -100,7 +100,7 @@ namespace XDBExport.DALs
 
             // The row count comes straight from the helper. Any exception it raises for a failed
             // statement reaches the caller rather than turning into false.
-            int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -115,7 +115,7 @@ namespace XDBExport.DALs
         /// false when no stored row has that Id and Guid pair, so a false result means nothing was
         /// there to change. It does not fall back to an insert.
         /// </summary>
-        internal override bool Update(Models.Spaces model)
+        internal override bool _Edit(Models.Spaces model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("UPDATE Space SET ");
@@ -187,7 +187,7 @@ namespace XDBExport.DALs
             parameters[27].Value = model.IsConnectingLayer;
             parameters[28].Value = model.ConnectedArea;
             parameters[29].Value = model.DecorationMaterials;
-            int rows = GetDbHelper().ExecuteSql(strSql.ToString(), parameters);
+            int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
             {
                 return true;
@@ -202,7 +202,7 @@ namespace XDBExport.DALs
         /// table is already in the file; call this only on a fresh export. The method returns true
         /// only when the helper reports a count above zero for the statement.
         /// </summary>
-        internal override bool CreateTable()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
 
@@ -212,7 +212,7 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = {
             };
 
-            if (GetDbHelper().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -222,7 +222,7 @@ namespace XDBExport.DALs
         /// Returns the first row of an unfiltered select with no ORDER BY, so which room comes back
         /// is up to SQLite. An empty table gives null.
         /// </summary>
-        internal override Models.Spaces GetModel()
+        internal override Models.Spaces _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,SpaceCategory,HasClassAOrBFireHazards,IsEvacuation,NumberOfPeople,Area,Length,Width,BoundaryLoops,Height,ClearHeight,Temperature,StorageCapacity,FireRating,TuringDiameter,Position,IsLivingRoom,IsConnectingLayer,ConnectedArea,DecorationMaterials  ");
@@ -231,10 +231,10 @@ namespace XDBExport.DALs
             };
             // This instance is not returned on either path.
             Models.Spaces model = new Models.Spaces();
-            DataSet ds = GetDbHelper().Query(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -247,7 +247,7 @@ namespace XDBExport.DALs
         /// checks therefore skip those columns and leave the defaults in place instead of letting
         /// Parse throw. Text columns have no such check, so NULL there becomes "".
         /// </summary>
-        internal override Models.Spaces DataRowToModel(System.Data.DataRow row)
+        internal override Models.Spaces _CreateObject(System.Data.DataRow row)
         {
             Models.Spaces model = new Models.Spaces();
             if (row != null)
@@ -420,7 +420,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,SpaceCategory,HasClassAOrBFireHazards,IsEvacuation,NumberOfPeople,Area,Length,Width,BoundaryLoops,Height,ClearHeight,Temperature,StorageCapacity,FireRating,TuringDiameter,Position,IsLivingRoom,IsConnectingLayer,ConnectedArea,DecorationMaterials ");
@@ -431,13 +431,13 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
         /// 获得数据条数
         /// </summary>
-        internal override int GetCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM Space ");
@@ -447,7 +447,7 @@ namespace XDBExport.DALs
             }
             // SQLite returns count() as a 64-bit integer. Convert.ToInt32 narrows it and throws
             // above int.MaxValue.
-            object obj = GetDbHelper().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 // A null scalar is treated as zero rooms.
@@ -466,7 +466,7 @@ namespace XDBExport.DALs
         /// gives no rows. Both strWhere and orderby must be non-null, since each is trimmed.
         /// ROW_NUMBER() OVER needs a SQLite engine that supports window functions.
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -496,7 +496,7 @@ namespace XDBExport.DALs
             // The indices are written into the SQL as integers through AppendFormat rather than
             // bound as parameters.
             strSql.AppendFormat(" WHERE TT.Row_num BETWEEN {0} and {1}", startIndex, endIndex);
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
     }
 }

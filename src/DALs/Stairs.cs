@@ -25,7 +25,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">ORM 模型</param>
         /// <returns>true：成功， false：失败</returns>
-        internal override bool Insert( Models.Stairs model )
+        internal override bool _Create( Models.Stairs model )
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append( "insert into HXIfcStair(" );
@@ -89,7 +89,7 @@ namespace XDBExport.DALs
             parameters[21].Value = model.ExtendProperty;
 
             // Returns true only when SQLite reports at least one inserted row.
-            int rows = SQLiteHelper.ExecuteNonQuery( strSql.ToString(), parameters );
+            int rows = SqLiteHelper.ExecuteNonQuery( strSql.ToString(), parameters );
             if ( rows > 0 )
             {
                 return true;
@@ -106,7 +106,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">ORM 模型</param>
         /// <returns>true：成功， false：失败</returns>
-        internal override bool Update( Models.Stairs model )
+        internal override bool _Edit( Models.Stairs model )
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append( "update HXIfcStair set " );
@@ -181,7 +181,7 @@ namespace XDBExport.DALs
             parameters[19].Value = model.Guid;
             parameters[20].Value = model.UserLabel;
             parameters[21].Value = model.ExtendProperty;
-            int rows = SQLiteHelper.ExecuteNonQuery( strSql.ToString(), parameters );
+            int rows = SqLiteHelper.ExecuteNonQuery( strSql.ToString(), parameters );
             // False means no row had this Id. Nothing is inserted in that case.
             if ( rows > 0 )
             {
@@ -198,13 +198,13 @@ namespace XDBExport.DALs
         /// 清空 楼梯 数据
         /// </summary>
         /// <returns>true：成功， false：失败</returns>
-        internal override bool Truncate()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             // Deletes every row but keeps the table itself.
             strSql.Append( "delete from HXIfcStair" );
             SQLiteParameter[] parameters = { };
-            int rows = SQLiteHelper.ExecuteNonQuery( strSql.ToString(), parameters );
+            int rows = SqLiteHelper.ExecuteNonQuery( strSql.ToString(), parameters );
             // An already empty table deletes no rows and so reports false even though nothing
             // failed.
             if ( rows > 0 )
@@ -222,7 +222,7 @@ namespace XDBExport.DALs
         /// 获取 楼梯 记录
         /// </summary>
         /// <returns>ORM 业务ModeL</returns>
-        internal override Models.Stairs GetModel()
+        internal override Models.Stairs _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append( "select " );
@@ -234,11 +234,11 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = { };
 
             Models.Stairs model = new Models.Stairs();
-            DataSet ds = SQLiteHelper.Query( strSql.ToString(), parameters );
+            DataSet ds = SqLiteHelper.ExecuteDataSet( strSql.ToString(), parameters );
             // An empty table yields null rather than a model with default values.
             if ( ds.Tables[0].Rows.Count > 0 )
             {
-                return DataRowToModel( ds.Tables[0].Rows[0] );
+                return _CreateObject( ds.Tables[0].Rows[0] );
             }
             else
             {
@@ -252,7 +252,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="row">数据表数据行实体</param>
         /// <returns>业务Model实体</returns>
-        internal override Models.Stairs DataRowToModel( DataRow row )
+        internal override Models.Stairs _CreateObject( DataRow row )
         {
             Models.Stairs model = new Models.Stairs();
             // A null row gives back a model with every property left at its default.
@@ -383,7 +383,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="strWhere">查询条件</param>
         /// <returns>DataSet</returns>
-        internal override DataSet GetList( string strWhere )
+        internal override DataSet _GetList( string strWhere )
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append( "SELECT IsEvacuation,Width,TrdDepth,TrdHeight,ClearWidthOfStairWell,Gradient,HorizontalLength,IsSpiral,Height,AntiClimbMeasure,FallPreventionMeasures," );
@@ -397,7 +397,7 @@ namespace XDBExport.DALs
                 strSql.Append( " where " + strWhere );
             }
 
-            return SQLiteHelper.Query( strSql.ToString() );
+            return SqLiteHelper.ExecuteDataSet( strSql.ToString() );
         }
 
 
@@ -406,7 +406,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <returns>楼梯 记录数</returns>
         /// <param name="strWhere">查询条件</param>
-        internal override int GetCount( string strWhere )
+        internal override int _GetRecordCount( string strWhere )
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append( "select count(1) from HXIfcStair " );
@@ -416,7 +416,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append( " where " + strWhere );
             }
-            object obj = SQLiteHelper.ExecuteScalar( strSql.ToString() );
+            object obj = SqLiteHelper.ExecuteOne( strSql.ToString() );
             // A null scalar is reported as 0 rows. The count otherwise comes back as an integer
             // object and is narrowed to int.
             if ( obj == null )
@@ -432,7 +432,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 分页 楼梯 数据
         /// </summary>
-        internal override DataSet GetListByPage( string strWhere, string orderby, int startIndex, int endIndex )
+        internal override DataSet _GetListByPage( string strWhere, string orderby, int startIndex, int endIndex )
         {
             // Builds a page by numbering the filtered rows with ROW_NUMBER() and keeping those
             // whose number falls between startIndex and endIndex inclusive. Numbering starts at 1,
@@ -468,7 +468,7 @@ namespace XDBExport.DALs
             // Both bounds are inclusive. If startIndex is greater than endIndex, no row is
             // returned.
             strSql.AppendFormat( " WHERE TT.row between {0} and {1}", startIndex, endIndex );
-            return SQLiteHelper.Query( strSql.ToString() );
+            return SqLiteHelper.ExecuteDataSet( strSql.ToString() );
         }
 
         #endregion

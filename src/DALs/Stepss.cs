@@ -21,7 +21,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 添加数据
         /// </summary>
-        internal override bool Add(Models.Stepss model)
+        internal override bool _Create(Models.Stepss model)
         {
             //拼接sql
             StringBuilder strSql = new StringBuilder();
@@ -66,7 +66,7 @@ namespace XDBExport.DALs
             sqlPara[12].Value = model.Height;
             // A write that affects no row returns false, and so does an insert the database
             // rejects without throwing. Errors the helper throws are not caught here.
-            int rows = this.GetDbHelper().ExecuteSqlNonQuery(strSql.ToString(), sqlPara);
+            int rows = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), sqlPara);
             if (rows > 0)
             {
                 return true;
@@ -81,7 +81,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 更新数据
         /// </summary>
-        internal override bool Update(Models.Stepss model)
+        internal override bool _Edit(Models.Stepss model)
         {
             //拼接sql
             StringBuilder strSql = new StringBuilder();
@@ -131,7 +131,7 @@ namespace XDBExport.DALs
             sqlPara[10].Value = model.ExtendProperty;
             sqlPara[11].Value = model.IsOutsideComponent;
             sqlPara[12].Value = model.Height;
-            int rows = this.GetDbHelper().ExecuteSqlNonQuery(strSql.ToString(), sqlPara);
+            int rows = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), sqlPara);
             if (rows > 0)
             {
                 return true;
@@ -144,13 +144,13 @@ namespace XDBExport.DALs
         /// <summary>
         /// 复位
         /// </summary>
-        internal override bool Reset()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from StepS");
             strSql.Append(" where ");
             SQLiteParameter[] sqlPara = { };
-            int rows = this.GetDbHelper().ExecuteSqlNonQuery(strSql.ToString(), sqlPara);
+            int rows = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), sqlPara);
             if (rows > 0)
             {
                 return true;
@@ -163,18 +163,18 @@ namespace XDBExport.DALs
         /// <summary>
         /// 查询数据
         /// </summary>
-        internal override Models.Stepss GetModel()
+        internal override Models.Stepss _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  top 1 * from StepS");
             strSql.Append(" where ");
             SQLiteParameter[] sqlPara = { };
-            DataSet ds = this.GetDbHelper().ExecuteSqlDataSet(strSql.ToString(), sqlPara);
+            DataSet ds = this.SqLiteHelper.ExecuteDataSet(strSql.ToString(), sqlPara);
             // Only the first row of the first table is converted, and an empty result gives null.
             if (ds.Tables[0].Rows.Count > 0)
             {
                 // Any further rows returned are ignored.
-                return ConvertToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -184,7 +184,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 通过变量获取数据模型对象
         /// </summary>
-        internal override Models.Stepss ConvertToModel(DataRow row)
+        internal override Models.Stepss _CreateObject(DataRow row)
         {
             // A null row still returns a new model with every property at its default, never null.
             Models.Stepss model = new Models.Stepss();
@@ -271,7 +271,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 根据条件查询数据模型对象
         /// </summary>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
@@ -282,12 +282,12 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return this.GetDbHelper().Query(strSql.ToString());
+            return this.SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
         /// 分页总数
         /// </summary>
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM StepS");
@@ -297,7 +297,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            object result = this.GetDbHelper().GetSingle(strSql.ToString());
+            object result = this.SqLiteHelper.ExecuteOne(strSql.ToString());
             // If GetSingle gives back null, the count is reported as 0 rather than throwing.
             if (result == null)
             {
@@ -311,7 +311,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 分页显示数据
         /// </summary>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder builder = new StringBuilder();
             builder.Append(" SELECT * FROM ( ");
@@ -341,7 +341,7 @@ namespace XDBExport.DALs
             // 11 and endIndex 20 return up to ten rows, the eleventh to twentieth in the chosen
             // order.
             builder.AppendFormat(" WHERE TT.RowNumber BETWEEN {0} and {1}", startIndex, endIndex);
-            return this.GetDbHelper().Query(builder.ToString());
+            return this.SqLiteHelper.ExecuteDataSet(builder.ToString());
         }
 
 

@@ -26,7 +26,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        internal override bool HandleInsert(Models.Textures model)
+        internal override bool _Create(Models.Textures model)
         {
             StringBuilder sql = new StringBuilder();
             sql.Append("insert into " + TableName);
@@ -60,7 +60,7 @@ namespace XDBExport.DALs
             parameters[9].Value = model.ExtendProperty;
 
             // The method returns true only when the insert reports at least one affected row.
-            if (GetDbHelper().ExecuteSql(sql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(sql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -71,7 +71,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        internal override bool HandleUpdate(Models.Textures model)
+        internal override bool _Edit(Models.Textures model)
         {
 
             StringBuilder sql = new StringBuilder();
@@ -112,7 +112,7 @@ namespace XDBExport.DALs
             parameters[8].Value = model.UserLabel;
             parameters[9].Value = model.ExtendProperty;
 
-            if (GetDbHelper().ExecuteSql(sql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(sql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -123,7 +123,7 @@ namespace XDBExport.DALs
         /// 删除 未开启严格模式
         /// </summary>
         /// <returns></returns>
-        internal override bool HandleDelete()
+        internal override bool _Delete()
         {
             StringBuilder sql = new StringBuilder();
             sql.Append("delete from " + TableName);
@@ -131,7 +131,7 @@ namespace XDBExport.DALs
             // table was already empty.
             sql.Append(" where 1=1");
             SQLiteParameter[] parameters = { };
-            if (GetDbHelper().ExecuteSql(sql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(sql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -143,7 +143,7 @@ namespace XDBExport.DALs
         /// 未开启严格模式
         /// </summary>
         /// <returns></returns>
-        internal override Models.Textures ReadModel()
+        internal override Models.Textures _GetObject()
         {
             StringBuilder sql = new StringBuilder();
             sql.Append("select * from " + TableName);
@@ -151,10 +151,10 @@ namespace XDBExport.DALs
             // an empty model.
             sql.Append(" where 1=1");
             SQLiteParameter[] parameters = { };
-            DataSet ds = GetDbHelper().Query(sql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(sql.ToString(), parameters);
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return GetModelFromRow(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -162,7 +162,7 @@ namespace XDBExport.DALs
             }
         }
 
-        internal override Models.Textures GetModelFromRow(DataRow row)
+        internal override Models.Textures _CreateObject(DataRow row)
         {
             Models.Textures model = new Models.Textures();
             if (row != null)
@@ -222,7 +222,7 @@ namespace XDBExport.DALs
         /// 获得数据列表
         /// </summary>
         /// <returns></returns>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM Textures ");
@@ -233,10 +233,10 @@ namespace XDBExport.DALs
                 // filter throws at Trim.
                 strSql.Append(" where 1=1 " + strWhere);
             }
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(*) FROM Textures ");
@@ -244,7 +244,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where 1=1 " + strWhere);
             }
-            object obj = GetDbHelper().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -256,7 +256,7 @@ namespace XDBExport.DALs
                 return Convert.ToInt32(obj);
             }
         }
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -284,7 +284,7 @@ namespace XDBExport.DALs
             // ROW_NUMBER starts at 1 and between is inclusive, so startIndex 11 and endIndex 20
             // return the eleventh through twentieth rows, ten in all.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         #endregion  成员方法
     }

@@ -1,4 +1,3 @@
-using HYControls.Class;
 using XDBExport.Models;
 using System;
 using System.Data;
@@ -18,7 +17,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        internal override bool Add(Models.WallOfSpaceRelations model)
+        internal override bool _Create(Models.WallOfSpaceRelations model)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("insert into rvtelement (");
@@ -42,7 +41,7 @@ namespace XDBExport.DALs
             parameters[5].Value = model.ExtendProperty;
             // Success means at least one row was affected; a failure reported by the helper is not
             // caught here.
-            if (GetDbHelper().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -54,7 +53,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        internal override bool Update(Models.WallOfSpaceRelations model)
+        internal override bool _Edit(Models.WallOfSpaceRelations model)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("update rvtelement set ");
@@ -78,7 +77,7 @@ namespace XDBExport.DALs
             parameters[3].Value = model.Guid;
             parameters[4].Value = model.UserLabel;
             parameters[5].Value = model.ExtendProperty;
-            if (GetDbHelper().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -91,14 +90,14 @@ namespace XDBExport.DALs
         /// <summary>
         /// 删除一条数据
         /// </summary>
-        internal override bool Delete()
+        internal override bool _Delete()
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("delete from rvtelement ");
             strSql.Append(" where ");
             SQLiteParameter[] parameters = {
 			};
-            if (GetDbHelper().ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -110,7 +109,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        internal override Models.WallOfSpaceRelations GetModel()
+        internal override Models.WallOfSpaceRelations _GetObject()
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("select  top 1 * from rvtelement ");
@@ -118,11 +117,11 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = {
 			};
 
-            DataSet ds = GetDbHelper().Query(strSql.ToString(), parameters);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first table and its first row are read; an empty result returns null.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -135,7 +134,7 @@ namespace XDBExport.DALs
         /// 根据记录构建模型
         /// </summary>
         /// <param name="row">记录</param>
-        internal override Models.WallOfSpaceRelations DataRowToModel(DataRow row)
+        internal override Models.WallOfSpaceRelations _CreateObject(DataRow row)
         {
             // Builds a record from one row; a null row yields a record with every field at its
             // default, so callers cannot tell "no row" from "empty row" by the return value alone.
@@ -178,7 +177,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        internal override DataSet DataList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             // Because the window has an ORDER BY, the count uses the default running frame, so
@@ -192,13 +191,13 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
         /// 获取记录总数
         /// </summary>
-        internal override int DataRecordsCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("select count(*) from rvtelement ");
@@ -207,7 +206,7 @@ namespace XDBExport.DALs
                 strSql.Append(" where " + strWhere);
             }
             // A null result is mapped to 0 so the caller always gets a number.
-            object obj = GetDbHelper().GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -220,7 +219,7 @@ namespace XDBExport.DALs
         /// <summary>
         /// 分页获取数据列表
         /// </summary>
-        internal override DataSet DataListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("SELECT * FROM ( ");
@@ -246,7 +245,7 @@ namespace XDBExport.DALs
             // ROW_NUMBER starts at 1 and BETWEEN is inclusive at both ends. For example,
             // startIndex 11 and endIndex 20 return rows 11 through 20, ten rows in all.
             strSql.AppendFormat(" WHERE TT.Row between {0} and {1}", startIndex, endIndex);
-            return GetDbHelper().Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         #endregion
     }

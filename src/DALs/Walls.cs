@@ -31,7 +31,7 @@ namespace XDBExport.DALs
         /// <param name="model">Models.Walls实体。</param>
         /// <returns>成功返回true，否则返回false。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool Insert(XDBExport.Models.Walls model)
+        internal override bool _Create(XDBExport.Models.Walls model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"INSERT INTO ");
@@ -133,7 +133,7 @@ namespace XDBExport.DALs
             parameters[21].Value = model.ExtendProperty;
             // The method returns true when at least one row was inserted. Errors from the helper,
             // such as a duplicate key if "id" is unique in the table, are not caught here.
-            if (DbHelperSQLite.ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
                 return true;
             return false;
         }
@@ -146,7 +146,7 @@ namespace XDBExport.DALs
         /// <param name="model">Models.Walls实体。</param>
         /// <returns>成功返回true，否则返回false。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool Update(XDBExport.Models.Walls model)
+        internal override bool _Edit(XDBExport.Models.Walls model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"UPDATE ");
@@ -227,7 +227,7 @@ namespace XDBExport.DALs
             parameters[19].Value = model.Guid;
             parameters[20].Value = model.UserLabel;
             parameters[21].Value = model.ExtendProperty;
-            if (DbHelperSQLite.ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
                 return true;
             return false;
         }
@@ -239,7 +239,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <returns>成功返回true，否则返回false。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool Clear()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"DELETE FROM ");
@@ -249,7 +249,7 @@ namespace XDBExport.DALs
             SQLiteParameter[] parameters = new SQLiteParameter[0];
             // DELETE on an already empty table affects zero rows, so Clear returns false even
             // though the table ends up empty. Callers cannot use false alone to mean failure.
-            if (DbHelperSQLite.ExecuteSql(strSql.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
                 return true;
             return false;
         }
@@ -261,7 +261,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <returns>返回Models.Walls实体。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override XDBExport.Models.Walls GetModel()
+        internal override XDBExport.Models.Walls _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             // The column list and the order of the columns match GetList and GetListByPage, so
@@ -294,11 +294,11 @@ namespace XDBExport.DALs
             // The query has no ORDER BY, so which row counts as "first" is left to SQLite. With
             // several walls stored, callers should not rely on getting a particular one.
             SQLiteParameter[] parameters = new SQLiteParameter[0];
-            DataSet ds =  DbHelperSQLite.Query(strSql.ToString(), parameters);
+            DataSet ds =  SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // An empty table yields null rather than an empty model.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             return null;
         }
@@ -311,7 +311,7 @@ namespace XDBExport.DALs
         /// <param name="row">DataRow对象。</param>
         /// <returns>Models.Walls实体。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override XDBExport.Models.Walls DataRowToModel(DataRow row)
+        internal override XDBExport.Models.Walls _CreateObject(DataRow row)
         {
             XDBExport.Models.Walls model=new XDBExport.Models.Walls();
             // A null row returns a model with every property left at its default value, not null.
@@ -447,7 +447,7 @@ namespace XDBExport.DALs
         /// <param name="strWhere">查询条件。</param>
         /// <returns>DataSet对象。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append(@"SELECT ");
@@ -482,7 +482,7 @@ namespace XDBExport.DALs
             }
             // This call uses the overload without parameters, because all values are already
             // inside the SQL text.
-            return DbHelperSQLite.Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
         /// 获取记录总数。
@@ -490,7 +490,7 @@ namespace XDBExport.DALs
         /// <param name="strWhere">查询条件。</param>
         /// <returns>记录总数。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override int GetRecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"SELECT COUNT(*) FROM ""Walls""");
@@ -502,7 +502,7 @@ namespace XDBExport.DALs
             }
             // COUNT(*) always yields one row. The null branch only matters if the helper returns
             // null, for example when it reports no result.
-            object obj = DbHelperSQLite.GetSingle(strSql.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {
                 return 0;
@@ -522,7 +522,7 @@ namespace XDBExport.DALs
         /// <param name="endIndex">结束位置。</param>
         /// <returns>DataSet对象。</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql=new StringBuilder();
             // The paging query wraps an inner numbered query, so the outer WHERE can filter on
@@ -582,7 +582,7 @@ namespace XDBExport.DALs
 
             // Each returned row carries an extra RowNumber column after extend_property. Code that
             // reads columns by position must allow for it.
-            return DbHelperSQLite.Query(strSql.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         #endregion
     }

@@ -1,4 +1,3 @@
-using HY.ControlSystem;
 using System;
 using System.Data;
 using System.Data.SQLite;
@@ -25,7 +24,7 @@ namespace XDBExport.DALs
         #region 方法
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool AddSQLiteDB(Models.Windows model)
+        internal override bool _Create(Models.Windows model)
         {
             StringBuilder strSQL = new StringBuilder();
 
@@ -86,7 +85,7 @@ namespace XDBExport.DALs
 
             // ExecuteSql's return value is used as an affected-row count, so a successful single
             // insert gives true.
-            if (GetSQLiteHelper().ExecuteSql(strSQL.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSQL.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -97,7 +96,7 @@ namespace XDBExport.DALs
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool SaveSQLiteDB(Models.Windows model)
+        internal override bool _Edit(Models.Windows model)
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("update Windows set ");
@@ -171,7 +170,7 @@ namespace XDBExport.DALs
             parameters[19].Value = model.ExtendProperty;
 
 
-            if (GetSQLiteHelper().ExecuteSql(strSQL.ToString(), parameters) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSQL.ToString(), parameters) > 0)
             {
                 return true;
             }
@@ -182,14 +181,14 @@ namespace XDBExport.DALs
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool DeleteAllSQLiteDB()
+        internal override bool _Delete()
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("delete from Windows");
             SQLiteParameter[] parameter = { };
 
             // This returns false when the table was already empty, even though nothing went wrong.
-            if (GetSQLiteHelper().ExecuteSql(strSQL.ToString(), parameter) > 0)
+            if (SqLiteHelper.ExecuteNonQuery(strSQL.ToString(), parameter) > 0)
             {
                 return true;
             }
@@ -200,19 +199,19 @@ namespace XDBExport.DALs
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.Windows GetModelByDB()
+        internal override Models.Windows _GetObject()
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("select  ");
             strSQL.Append("* from Windows");
             SQLiteParameter[] parameter = { };
             Models.Windows model = new Models.Windows();
-            DataSet ds = GetSQLiteHelper().Query(strSQL.ToString(), parameter);
+            DataSet ds = SqLiteHelper.ExecuteDataSet(strSQL.ToString(), parameter);
             // Only the first row is returned, and the query has no ORDER BY, so which row comes
             // back is up to SQLite when the table has several. An empty table gives null.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -221,7 +220,7 @@ namespace XDBExport.DALs
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override Models.Windows DataRowToModel(DataRow row)
+        internal override Models.Windows _CreateObject(DataRow row)
         {
             Models.Windows model = new Models.Windows();
             // A null row gives back a new model with every field left at its default, not null.
@@ -345,7 +344,7 @@ namespace XDBExport.DALs
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetListByDB(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("select ");
@@ -358,11 +357,11 @@ FROM Windows");
             {
                 strSQL.Append(" where " + strWhere);
             }
-            return GetSQLiteHelper().Query(strSQL.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSQL.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override int GetRecordCountByDB(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("select count(1) FROM Windows ");
@@ -372,7 +371,7 @@ FROM Windows");
             {
                 strSQL.Append(" where " + strWhere);
             }
-            object obj = GetSQLiteHelper().GetSingle(strSQL.ToString());
+            object obj = SqLiteHelper.ExecuteOne(strSQL.ToString());
             // A null scalar is reported as zero records.
             if (obj == null)
             {
@@ -385,7 +384,7 @@ FROM Windows");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override DataSet GetListByPageByDB(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("SELECT * ");
@@ -416,7 +415,7 @@ T.*
             // Rows are numbered from 1, so the bounds are exclusive below and inclusive above:
             // startIndex 10 with endIndex 20 returns ranks 11 through 20, which is ten rows.
             strSQL.AppendFormat(" WHERE TT.rank>{0} and TT.rank<={1}", startIndex, endIndex);
-            return GetSQLiteHelper().Query(strSQL.ToString());
+            return SqLiteHelper.ExecuteDataSet(strSQL.ToString());
         } 
         #endregion
     }

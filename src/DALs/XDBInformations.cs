@@ -21,7 +21,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">对象 XDBInformations</param>
         /// <returns>写入成功返回true,否则返回false</returns>
-        internal override bool VerifyExists(Models.XDBInformations model)
+        internal override bool _Create(Models.XDBInformations model)
         {
             // Despite its name, this method inserts a new row and does not check for an existing
             // one, so calling it twice adds a second row.
@@ -51,7 +51,7 @@ namespace XDBExport.DALs
             parameters[6].Value = model.UserLabel;
             parameters[7].Value = model.ExtendProperty;
 
-            int result = this.SQLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
+            int result = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             // ExecuteNonQuery reports the number of affected rows, so any count above zero is
             // treated as success.
             if (result > 0)
@@ -66,7 +66,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="model">要更新的对象 XDBInformations</param>
         /// <returns>包含成功 返回true, 失败返回false</returns>
-        internal override bool Update(Models.XDBInformations model)
+        internal override bool _Edit(Models.XDBInformations model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update XDBInformations set ");
@@ -100,7 +100,7 @@ namespace XDBExport.DALs
 
             // A false result means no row was affected, which happens when the table is still
             // empty, because nothing is inserted here.
-            int result = this.SQLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
+            int result = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (result > 0)
             {
                 return true;
@@ -112,14 +112,14 @@ namespace XDBExport.DALs
         /// 删除: 删除数据库中所有的数据
         /// </summary>
         /// <returns>包含成功 返回true, 失败返回false</returns>
-        internal override bool Delete()
+        internal override bool _Delete()
         {
             StringBuilder strSql = new StringBuilder();
             // Removes every row; the result is false when the table was already empty, even though
             // the table ends up in the expected state.
             strSql.Append("delete from XDBInformations ");
             SQLiteParameter[] parameters = { };
-            int result = this.SQLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
+            int result = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (result > 0)
             {
                 return true;
@@ -131,18 +131,18 @@ namespace XDBExport.DALs
         /// 获取: 获取第一个数据行数据
         /// </summary>
         /// <returns>数据行数据实体</returns>
-        internal override Models.XDBInformations GetModel()
+        internal override Models.XDBInformations _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select SoftwareName,SoftwareVersion,VerticesUnitType,Md5,Id,Guid,UserLabel,ExtendProperty from XDBInformations ");
 
             SQLiteParameter[] parameters = { };
-            DataSet ds = this.SQLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
+            DataSet ds = this.SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first row is read; with no ORDER BY, which row comes first is not defined
             // if several exist, and null is returned when there is none.
             if (ds.Tables[0].Rows.Count > 0)
             {
-                return DataRowToModel(ds.Tables[0].Rows[0]);
+                return _CreateObject(ds.Tables[0].Rows[0]);
             }
             else
             {
@@ -155,7 +155,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="row">数据行数据</param>
         /// <returns>数据行数据实体</returns>
-        internal override Models.XDBInformations DataRowToModel(DataRow row)
+        internal override Models.XDBInformations _CreateObject(DataRow row)
         {
             Models.XDBInformations model = new Models.XDBInformations();
             // A null row yields a model that keeps its default property values instead of raising
@@ -209,7 +209,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="strWhere">查询条件，只加where后条件数据</param>
         /// <returns>DataSet 查询数据集</returns>
-        internal override DataSet GetList(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT SoftwareName,SoftwareVersion,VerticesUnitType,Md5,Id,Guid,UserLabel,ExtendProperty ");
@@ -220,7 +220,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            return this.SQLiteHelper.Query(strSql.ToString());
+            return this.SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace XDBExport.DALs
         /// </summary>
         /// <param name="strWhere">查询条件，只加where后条件数据</param>
         /// <returns>总数量</returns>
-        internal override int GetCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) FROM XDBInformations ");
@@ -237,7 +237,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            object obj = this.SQLiteHelper.ExecuteScalar(strSql.ToString());
+            object obj = this.SqLiteHelper.ExecuteOne(strSql.ToString());
             // A count query normally returns a value, but a null result is still mapped to zero
             // rather than passed to Convert.
             if (obj == null)
@@ -258,7 +258,7 @@ namespace XDBExport.DALs
         /// <param name="startIndex">开始位置</param>
         /// <param name="endIndex">结束位置</param>
         /// <returns>DataSet 查询数据集</returns>
-        internal override DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
             // Rows are numbered in an inner query and filtered in the outer one, because the WHERE
@@ -288,7 +288,7 @@ namespace XDBExport.DALs
             // BETWEEN includes both ends and ROW_NUMBER starts at 1, so startIndex 1 with endIndex
             // 10 returns the first ten rows and 11 to 20 returns the next ten.
             strSql.AppendFormat(" WHERE TT.rowNum between {0} and {1}", startIndex, endIndex);
-            return this.SQLiteHelper.Query(strSql.ToString());
+            return this.SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 
     }

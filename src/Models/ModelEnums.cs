@@ -210,4 +210,11 @@ namespace XDBExport.Models
         METER = 2,
         KILOMETER = 3,
     }
+
+    /// <summary>
+    /// 构件类别
+    /// </summary>
+    public enum ComponentCategory
+    {
+    }
 }

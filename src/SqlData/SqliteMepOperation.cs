@@ -113,10 +113,7 @@ namespace XDBExport.SqlData
         protected string GetTemplateFileName(string file)
         {
             var curtPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            // In a verbatim string, "\\" stays as two backslashes, so the path has doubled
-            // separators, e.g. "C:\app\\Template\\PlumbingTemplate.db". Windows path APIs
-            // generally accept this.
-            return string.Format(@"{0}\\Template\\{1}", curtPath, file);
+            return System.IO.Path.Combine(curtPath, "Template", file);
         }
     }
 }

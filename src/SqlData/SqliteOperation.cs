@@ -74,7 +74,7 @@ namespace XDBExport.SqlData
         {
             if (Helper != null)
             {
-                Helper.CloseConnction();
+                Helper.CloseConnection();
             }
         }
         /// <summary>返回数据库链接状态</summary>
@@ -84,7 +84,7 @@ namespace XDBExport.SqlData
             {
                 return System.Data.ConnectionState.Closed;
             }
-            return Helper.GetConnectionState();
+            return Helper.GetState();
         }
         #endregion
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
-using XDBExport.Common.Utils;
 using XDBExport.DALs.Common.MEP;
 using XDBExport.Models.Mechanical;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using XDBExport.Utils;
 using XDBExport.Models.Common.MEP;
 
 namespace XDBExport.Models.Mechanical

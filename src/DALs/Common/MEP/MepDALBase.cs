@@ -28,7 +28,7 @@ namespace XDBExport.DALs.Common.MEP
         /// </summary>
         /// <param name="model">机电构件实体</param>
         /// <returns>是否插入成功</returns>
-        internal override bool Insert(T model)
+        internal override bool _Create(T model)
         {
             // Every failure is caught here and reported only as a false result, including the
             // null-model check below.
@@ -60,7 +60,7 @@ namespace XDBExport.DALs.Common.MEP
                 // identifiers.
                 string strSql = string.Format("insert into [{0}] ({1}) values ({2});", strTable, fieldParam, fieldValue);
                 // Succeeds only if at least one row is affected.
-                return GetSQLiteHelper().ExecuteNonQuery(strSql, parameters.ToArray()) > 0;
+                return SqLiteHelper.ExecuteNonQuery(strSql, parameters.ToArray()) > 0;
             }
             catch (Exception)
             {
@@ -167,7 +167,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 赋值
         /// </summary>
-        internal override T LoadFrom(DataRow row)
+        internal override T _CreateObject(DataRow row)
         {
             // The MEP data classes only insert, so the read, update and paging members return
             // fixed results here.
@@ -177,7 +177,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 添加
         /// </summary>
-        internal override bool Add()
+        internal override bool _Delete()
         {
             return false;
         }
@@ -185,7 +185,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 分页查找
         /// </summary>
-        internal override DataSet PagerFind(string strWhere)
+        internal override DataSet _GetList(string strWhere)
         {
             return null;
         }
@@ -193,7 +193,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 分页查找
         /// </summary>
-        internal override DataSet PagerFind(string strWhere, string orderby, int startIndex, int endIndex)
+        internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             return null;
         }
@@ -201,7 +201,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 根据主键查找
         /// </summary>
-        internal override T SelectSingle()
+        internal override T _GetObject()
         {
             return null;
         }
@@ -209,7 +209,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 得到记录数量
         /// </summary>
-        internal override int RecordCount(string strWhere)
+        internal override int _GetRecordCount(string strWhere)
         {
             return 0;
         }
@@ -217,7 +217,7 @@ namespace XDBExport.DALs.Common.MEP
         /// <summary>
         /// 修改
         /// </summary>
-        internal override bool Update(T model)
+        internal override bool _Edit(T model)
         {
             return false;
         }

@@ -1,7 +1,6 @@
 namespace XDBExport.Models.Common.MEP
 {
     using System.ComponentModel;
-    using Models.Public;
 
     /// <summary>
     /// Pipe record for a water pipe; every property is grouped under one Category so a property

@@ -1,6 +1,5 @@
 namespace XDBExport.Models.Common.MEP
 {
-    using Models.Public;
     using System.ComponentModel;
 
     /// <summary>

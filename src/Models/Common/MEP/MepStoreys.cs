@@ -1,8 +1,6 @@
 namespace XDBExport.Models.Common.MEP
 {
     using System.ComponentModel;
-    using Models.Public;
-    using Public.Interface;
 
 
 

@@ -1,4 +1,3 @@
-using XDBExport.Interface;
 
 namespace XDBExport.Models.Common.MEP
 {

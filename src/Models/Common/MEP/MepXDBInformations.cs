@@ -1,7 +1,5 @@
 namespace XDBExport.Models.Common.MEP
 {
-    using Models.Public;
-    using XDBExport.Models.Public.Interface;
 
     /// <summary>
     /// File-level details; Md5 is only a stored string and is never computed or verified by this

@@ -1,7 +1,5 @@
 namespace XDBExport.Models.Common.MEP
 {
-    using Models.Public;
-    using XDBExport.Models.Public.Interface;
 
     /// <summary>
     /// Version details for the file; VersionNo is text, so versions compared as strings do not
