@@ -63,7 +63,7 @@ namespace XDBExport.DALs
             strSql.Append("Guid=@Guid,");
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@Key", DbType.String,255),
 					new SQLiteParameter("@Value", DbType.String,255),
@@ -93,7 +93,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from BuildingBCs ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[]{
             };
             if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
@@ -110,7 +109,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("SELECT  * from BuildingBCs ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[]{
             };
 

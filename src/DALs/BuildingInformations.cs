@@ -66,7 +66,7 @@ namespace XDBExport.DALs
             strSql.Append("Guid=@Guid,");
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@BuildingName", DbType.String,255),
 					new SQLiteParameter("@FireFating", DbType.Int32,8),
@@ -97,7 +97,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from BuildingInformations ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[]{
             };
             if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
@@ -117,7 +116,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  * from BuildingInformations ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[]{
 			};
             Models.BuildingInformations model = new Models.BuildingInformations();

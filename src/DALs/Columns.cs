@@ -110,7 +110,7 @@ namespace XDBExport.DALs
 			strSql.Append("Guid=@Guid,");
 			strSql.Append("UserLabel=@UserLabel,");
 			strSql.Append("ExtendProperty=@ExtendProperty");
-			strSql.Append(" where ");
+			strSql.Append(" where Id=@Id");
 			System.Data.SQLite.SQLiteParameter[] parametersSql ={
 					new System.Data.SQLite.SQLiteParameter("@Height", DbType.Decimal,4),
 					new System.Data.SQLite.SQLiteParameter("@StartPointX", DbType.Decimal,4),
@@ -173,7 +173,6 @@ namespace XDBExport.DALs
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("delete from Columns ");
-			strSql.Append(" where ");
 			System.Data.SQLite.SQLiteParameter[] parameters = {
 			};
 
@@ -195,7 +194,6 @@ namespace XDBExport.DALs
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select Height,StartPointX,StartPointY,StartPointZ,EndPointX,EndPointY,EndPointZ,SectionMaxWidth,SectionMaxHeight,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty from Columns ");
-			strSql.Append(" where ");
 			System.Data.SQLite.SQLiteParameter[] parameters = {
 			};
 

@@ -405,8 +405,8 @@ namespace XDBExport.DALs
             }
             else
             {
-                // With a blank orderby, the numbering falls back to T.TMP_ID in descending order.
-                strSql.Append("order by T.TMP_ID desc");
+                // With a blank orderby, the numbering falls back to T.Id in descending order.
+                strSql.Append("order by T.Id desc");
             }
             // The alias T is what both the fallback ordering and any strWhere that refers to
             // T.<column> depend on.

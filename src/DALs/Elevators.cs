@@ -88,7 +88,7 @@ namespace XDBExport.DALs
             strSql.Append("Guid=@Guid,");
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@Name", DbType.String,255),
 					new SQLiteParameter("@Domain", DbType.Int32,8),
@@ -130,7 +130,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Elevators ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
 
             int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
@@ -150,7 +149,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from Elevators ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
 
 
@@ -287,8 +285,7 @@ namespace XDBExport.DALs
         internal override DataSet _GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select ");
-            strSql.Append(" ID,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty ");
+            strSql.Append("select * from ( select ROW_NUMBER() OVER (");
             // orderby must not be null because Trim is called on it; an empty or whitespace value
             // falls back to ordering by Id, newest first.
             if (!string.IsNullOrEmpty(orderby.Trim()))
@@ -299,10 +296,11 @@ namespace XDBExport.DALs
             {
                 strSql.Append("order by Id desc");
             }
-            strSql.Append(" FROM Elevators LIMIT 10");
+            strSql.Append(") AS RecordRank, Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty ");
+            strSql.Append(" FROM Elevators");
             if (!string.IsNullOrEmpty(strWhere.Trim()))
             {
-                strSql.Append(" AND " + strWhere);
+                strSql.Append(" WHERE " + strWhere);
             }
             strSql.Append(" ) AS Query ");
             // startIndex and endIndex are formatted into the SQL text as integers; both ends are

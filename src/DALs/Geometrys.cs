@@ -96,7 +96,7 @@ namespace XDBExport.DALs
             sbSql.Append("[Guid] = @Guid,");
             sbSql.Append("[UserLabel] = @UserLabel,");
             sbSql.Append("[ExtendProperty] = @ExtendProperty");
-            sbSql.Append(" WHERE ");
+            sbSql.Append(" WHERE [Id] = @Id");
 
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@ComponentCategory", DbType.Int32,8),
@@ -313,10 +313,9 @@ namespace XDBExport.DALs
                 strSql.Append(" WHERE " + strWhere);
             }
             strSql.Append(" limit ");
-            // SQLite reads "limit a,b" as offset a followed by a row count b, so startIndex is the
-            // number of rows skipped and endIndex is the number of rows returned. For example, 20
-            // and 10 return rows 21 to 30 of the ordered result.
-            strSql.AppendFormat("{0:d},{1:d} ;", startIndex, endIndex);
+            // SQLite reads "limit a,b" as offset a followed by a row count b. Both bounds are
+            // inclusive and count from 1: 21 and 30 return rows 21 to 30 of the ordered result.
+            strSql.AppendFormat("{0:d},{1:d} ;", startIndex - 1, endIndex - startIndex + 1);
             return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
 

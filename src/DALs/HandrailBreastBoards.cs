@@ -88,15 +88,10 @@ namespace XDBExport.DALs
         internal override bool _Edit(Models.HandrailBreastBoards model)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("insert into HandrailBreastBoards(");
-            strSql.Append("Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Guid,UserLabel,ExtendProperty,");
-            strSql.Append("HandrailHeight,FinishedHeight,BlsSpacing,AntiClimbMeasure,AntiSlideMeasure,AntiPenetrationMeasure");
-            strSql.Append(")");
-            strSql.Append(" values (");
-            strSql.Append("@Name,@Domain,@Transformer,@GeometryId,@StoreyId,@IsShell,@Location,@Guid,@UserLabel,@ExtendProperty,");
-            strSql.Append("@HandrailHeight,@FinishedHeight,@BlsSpacing,@AntiClimbMeasure,@AntiSlideMeasure,@AntiPenetrationMeasure");
-            strSql.Append(")");
-            strSql.Append(" where ");
+            strSql.Append("update HandrailBreastBoards set ");
+            strSql.Append("Name=@Name,Domain=@Domain,Transformer=@Transformer,GeometryId=@GeometryId,StoreyId=@StoreyId,IsShell=@IsShell,Location=@Location,Guid=@Guid,UserLabel=@UserLabel,ExtendProperty=@ExtendProperty,");
+            strSql.Append("HandrailHeight=@HandrailHeight,FinishedHeight=@FinishedHeight,BlsSpacing=@BlsSpacing,AntiClimbMeasure=@AntiClimbMeasure,AntiSlideMeasure=@AntiSlideMeasure,AntiPenetrationMeasure=@AntiPenetrationMeasure");
+            strSql.Append(" where Id=@Id");
 
             var parameters = new[]{
                     new SQLiteParameter("@Name", DbType.String, 255),
@@ -147,7 +142,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from HandrailBreastBoards");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
 
             int retVal = base.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
@@ -162,7 +156,6 @@ namespace XDBExport.DALs
             strSql.Append("select ");
             strSql.Append(" Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,HandrailHeight,FinishedHeight,BlsSpacing,AntiClimbMeasure,AntiSlideMeasure,AntiPenetrationMeasure  ");
             strSql.Append(" from HandrailBreastBoards ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
 
             Models.HandrailBreastBoards model = new Models.HandrailBreastBoards();

@@ -138,9 +138,7 @@ namespace XDBExport.DALs
 		internal override XDBExport.Models.LODRelations _GetObject()
 		{
 			StringBuilder strSql = new StringBuilder();
-			// TOP is not SQLite syntax. SQLite limits rows with LIMIT, so this statement as
-			// written does not select a first row.
-			strSql.Append("select  top 1 * from [LODRelations] ");
+			strSql.Append("select  * from [LODRelations] limit 1");
 			SQLiteParameter[] parameters = new SQLiteParameter[] { };
 
 			XDBExport.Models.LODRelations model = new XDBExport.Models.LODRelations();

@@ -86,7 +86,7 @@ namespace XDBExport.DALs
 			strSql.Append("ExtendProperty=@ExtendProperty,");
 			strSql.Append("IsHigher=@IsHigher,");
 			strSql.Append("Width=@Width");
-			strSql.Append(" where ");
+			strSql.Append(" where Id=@Id");
 			SQLiteParameter[] parameters = {
 					new SQLiteParameter("@Name", DbType.String,255),
 					new SQLiteParameter("@Domain", DbType.Int32,8),
@@ -134,7 +134,6 @@ namespace XDBExport.DALs
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from Lanes ");
-			strSql.Append(" where ");
 			SQLiteParameter[] parameters = {
 			};
 
@@ -155,8 +154,8 @@ namespace XDBExport.DALs
 		internal override XDBExport.Models.Lanes _GetObject()
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append("select  top 1 Name,Domain,Transformer,GeometryId,StoreyId,IsShell,[Location],Id,[Guid],UserLabel,ExtendProperty,IsHigher,Width from Lanes ");
-			strSql.Append(" where ");
+			strSql.Append("select  Name,Domain,Transformer,GeometryId,StoreyId,IsShell,[Location],Id,[Guid],UserLabel,ExtendProperty,IsHigher,Width from Lanes ");
+			strSql.Append(" limit 1");
 			SQLiteParameter[] parameters = {
 			};
 

@@ -130,9 +130,7 @@ namespace XDBExport.DALs
         internal override XDBExport.Models.Materials _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
-            // TOP is not SQLite syntax. SQLite uses LIMIT, so this statement as written does not
-            // fetch a first material.
-            strSql.Append("select  top 1 * from [XDBMaterial] ");
+            strSql.Append("select  * from [XDBMaterial] limit 1");
             SQLiteParameter[] parameters = new SQLiteParameter[] { };
 
             XDBExport.Models.Materials model = new XDBExport.Models.Materials();

@@ -150,7 +150,7 @@ namespace XDBExport.DALs
         internal override Models.Platforms _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select * from DeviceComponents where Type=26 ");
+            strSql.Append("select * from Platforms ");
             SQLiteParameter[] parameters = {
 					};
 

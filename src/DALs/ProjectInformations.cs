@@ -69,7 +69,7 @@ namespace XDBExport.DALs
             strSql.Append("Guid=@Guid,");
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             SQLiteParameter[] parameters =
             {
                     new SQLiteParameter("@BasePointX", DbType.Decimal,4),
@@ -101,7 +101,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from ProjectInformations ");
-            strSql.Append(" where ");
             // This statement uses no parameters, so an empty array is passed to satisfy the
             // ExecuteSql signature.
             SQLiteParameter[] parameters = {};
@@ -120,7 +119,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select BasePointX,BasePointY,BasePointZ,Id,Guid,UserLabel,ExtendProperty from ProjectInformations ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = {};
             Models.ProjectInformations model = new Models.ProjectInformations();
             DataSet ds = this.SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
@@ -186,9 +184,7 @@ namespace XDBExport.DALs
         internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            // Only id and the three base point columns are returned. SQLite matches column names
-            // without regard to case, so lowercase id still finds Id.
-            strSql.Append("select id,BasePointX,BasePointY,BasePointZ");
+            strSql.Append("select BasePointX,BasePointY,BasePointZ,Id,Guid,UserLabel,ExtendProperty");
             strSql.Append(" FROM ProjectInformations ");
             // strWhere must not be null, since Trim throws. Its text is appended as it stands, so
             // callers pass a full condition without the WHERE keyword.

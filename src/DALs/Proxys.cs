@@ -76,22 +76,18 @@ namespace XDBExport.DALs
         }
 
         /// <summary>
-        /// 添加.
+        /// 更新.
         /// </summary>
         /// <param name="model">构件属性中间表.</param>
         /// <returns></returns>
         internal override bool _Edit(Models.Proxys model)
         {
             StringBuilder strSql = new StringBuilder();
-            // The statement and the parameters match Add, so a column change must be made in both
-            // methods.
-            strSql.Append("INSERT INTO  PROXYS (");
-            strSql.Append(@" ComponentCategory,CateId,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,
-                Location,Id,Guid,UserLabel,ExtendProperty ");
-            strSql.Append(") VALUES (");
-            strSql.Append(@" @ComponentCategory,@CateId,@Name,@Domain,@Transformer,@GeometryId,@StoreyId,@IsShell,
-                @Location,@Id,@Guid,@UserLabel,@ExtendProperty ");
-            strSql.Append(")");
+            // The parameters match Add, so a column change must be made in both methods.
+            strSql.Append("UPDATE PROXYS SET ");
+            strSql.Append(@" ComponentCategory=@ComponentCategory,CateId=@CateId,Name=@Name,Domain=@Domain,Transformer=@Transformer,GeometryId=@GeometryId,StoreyId=@StoreyId,IsShell=@IsShell,
+                Location=@Location,Guid=@Guid,UserLabel=@UserLabel,ExtendProperty=@ExtendProperty ");
+            strSql.Append(" WHERE Id=@Id");
             // The parameter order must stay in step with the indexed assignments below.
             SQLiteParameter[] parameters ={
 		            new SQLiteParameter("@ComponentCategory",DbType.Int32,8),
@@ -123,7 +119,7 @@ namespace XDBExport.DALs
             parameters[11].Value = model.UserLabel;
             parameters[12].Value = model.ExtendProperty;
             
-            // Success means at least one row was inserted by this statement.
+            // Success means at least one row was updated by this statement.
             if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
             {
                 return true;
@@ -264,7 +260,7 @@ namespace XDBExport.DALs
         internal override DataSet _GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(@"SELECT ROW_NUMBER() OVER ((ORDER BY Id ASC)) RowNumber, 
+            strSql.Append(@"SELECT ROW_NUMBER() OVER (ORDER BY a.Id ASC) RowNumber, 
             b.Name as BuildingName,d.Level as StoreyName,e.Name as CategoryName,e.ExtendProperty as CategoryDescription,
             a.*,(SELECT c.Value FROM PROPERTIES as c where c.ProxyId=a.Id
             and (c.Key='Volume' or c.Key='NetVolume' or lower(c.key)='netcrosssectionarea')) as Volume, 

@@ -41,7 +41,7 @@ namespace XDBExport.DALs
             strSql.Append("Guid=@Guid,");
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             // Parameters are filled by array index below, so this order must match the index
             // assignments one for one. Adding or moving a column means changing both lists
             // together.
@@ -155,7 +155,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Ramps ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[0];
             int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
@@ -174,7 +173,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ClearWidth,ThorizontalLength,Height,LongitudinalGrade,CrossFall,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty from Ramps ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = new SQLiteParameter[0];
             XDBExport.Models.Ramps model = new XDBExport.Models.Ramps();
             DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);

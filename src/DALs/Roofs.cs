@@ -87,7 +87,7 @@ namespace XDBExport.DALs
             strSql.Append("Guid=@Guid,");
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             // Same layout and order as in _Add; the value assignments below depend on these
             // positions.
             SQLiteParameter[] parameters = {
@@ -132,7 +132,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Roofs ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
             if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
                 return true;
@@ -144,7 +143,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from Roofs ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
             DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first returned row is mapped; any further rows are ignored, and an empty

@@ -97,7 +97,7 @@ namespace XDBExport.DALs
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty,");
             strSql.Append("PlatformWidth=@PlatformWidth");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
             SQLiteParameter[] parameters =
             {
                 new SQLiteParameter("@FireResistanceRating",DbType.Decimal,4),
@@ -150,7 +150,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Slabs ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = { };
             int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)
@@ -166,8 +165,8 @@ namespace XDBExport.DALs
         internal override Models.Slabs _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select  top 1  FireResistanceRating,Thickness,IsRoof,Area,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,PlatformWidth from Slabs ");
-            strSql.Append(" where ");
+            strSql.Append("select  FireResistanceRating,Thickness,IsRoof,Area,Name,Domain,Transformer,GeometryId,StoreyId,IsShell,Location,Id,Guid,UserLabel,ExtendProperty,PlatformWidth from Slabs ");
+            strSql.Append(" limit 1");
             SQLiteParameter[] parameters = { };
             DataSet ds = SqLiteHelper.ExecuteDataSet(strSql.ToString(), parameters);
             // Only the first returned row becomes a model. An empty result gives null, not an

@@ -202,13 +202,29 @@ namespace XDBExport.DALs
         /// table is already in the file; call this only on a fresh export. The method returns true
         /// only when the helper reports a count above zero for the statement.
         /// </summary>
-        internal override bool _Delete()
+        internal bool CreateTable()
         {
             StringBuilder strSql = new StringBuilder();
 
             strSql.Append("CREATE TABLE Space(");
             strSql.Append("Name TEXT,Domain TEXT,Transformer TEXT,GeometryId int,StoreyId int,IsShell BOOLEAN,Location TEXT,Id int,Guid TEXT,UserLabel TEXT,ExtendProperty TEXT,SpaceCategory int,HasClassAOrBFireHazards TEXT,IsEvacuation BOOLEAN,NumberOfPeople int,Area real,Length real,Width real,BoundaryLoops TEXT,Height real,ClearHeight real,Temperature real,StorageCapacity TEXT,FireRating real,TuringDiameter real,Position real,IsLivingRoom TEXT,IsConnectingLayer real,ConnectedArea BOOLEAN,DecorationMaterials TEXT");
             strSql.Append(");");
+            SQLiteParameter[] parameters = {
+            };
+
+            if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
+            {
+                return true;
+            }
+            return false;
+        }
+        /// <summary>
+        /// 删除数据
+        /// </summary>
+        internal override bool _Delete()
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete from Space ");
             SQLiteParameter[] parameters = {
             };
 
@@ -480,7 +496,7 @@ namespace XDBExport.DALs
             else
             {
                 // This branch handles an empty orderby.
-                strSql.Append("order by T.OwlInstance desc");
+                strSql.Append("order by T.Id desc");
             }
             // Each row gets a Row_num column followed by all Space columns. The result set
             // therefore has one more column than GetList returns.

@@ -100,7 +100,7 @@ namespace XDBExport.DALs
             strSql.Append("ExtendProperty=@ExtendProperty,");
             strSql.Append("IsOutsideComponent=@IsOutsideComponent,");
             strSql.Append("Height=@Height");
-            strSql.Append(" where ");
+            strSql.Append(" where Id=@Id");
 
             //预处理sql的参数
             SQLiteParameter[] sqlPara = {
@@ -148,7 +148,6 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from StepS");
-            strSql.Append(" where ");
             SQLiteParameter[] sqlPara = { };
             int rows = this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), sqlPara);
             if (rows > 0)
@@ -166,8 +165,8 @@ namespace XDBExport.DALs
         internal override Models.Stepss _GetObject()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select  top 1 * from StepS");
-            strSql.Append(" where ");
+            strSql.Append("select  * from StepS");
+            strSql.Append(" limit 1");
             SQLiteParameter[] sqlPara = { };
             DataSet ds = this.SqLiteHelper.ExecuteDataSet(strSql.ToString(), sqlPara);
             // Only the first row of the first table is converted, and an empty result gives null.

@@ -62,8 +62,8 @@ namespace XDBExport.DALs
             strSql.Append("id=@id,");
             strSql.Append("guid=@guid,");
             strSql.Append("userlabel=@userlabel,");
-            strSql.Append("extendproperty=@extendproperty,");
-            strSql.Append(" where ");
+            strSql.Append("extendproperty=@extendproperty");
+            strSql.Append(" where id=@id");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@spaceid", DbType.Int64,8),
 					new SQLiteParameter("@wallid", DbType.Int64,8),
@@ -94,7 +94,6 @@ namespace XDBExport.DALs
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("delete from rvtelement ");
-            strSql.Append(" where ");
             SQLiteParameter[] parameters = {
 			};
             if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
@@ -112,8 +111,8 @@ namespace XDBExport.DALs
         internal override Models.WallOfSpaceRelations _GetObject()
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
-            strSql.Append("select  top 1 * from rvtelement ");
-            strSql.Append(" where ");
+            strSql.Append("select  * from rvtelement ");
+            strSql.Append(" limit 1");
             SQLiteParameter[] parameters = {
 			};
 

@@ -389,12 +389,10 @@ FROM Windows");
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("SELECT * ");
             strSQL.Append(" FROM ( ");
-            // When a caller gives an ordering, it is placed directly after "OVER (" with nothing
-            // added, so that text itself must close the parenthesis and name the column "rank".
-            // The outer filter at the end of this query reads that column.
+            // A caller's ordering follows "ORDER BY"; the outer filter reads the column "rank".
             if (!string.IsNullOrEmpty(orderby.Trim()))
             {
-                strSQL.Append("SELECT ROW_NUMBER() OVER (" + orderby);
+                strSQL.Append("SELECT ROW_NUMBER() OVER (ORDER BY " + orderby + ") AS rank,");
             }
             else
             {
@@ -412,9 +410,9 @@ T.*
                 strSQL.Append(" WHERE " + strWhere);
             }
             strSQL.Append(" ) TT");
-            // Rows are numbered from 1, so the bounds are exclusive below and inclusive above:
-            // startIndex 10 with endIndex 20 returns ranks 11 through 20, which is ten rows.
-            strSQL.AppendFormat(" WHERE TT.rank>{0} and TT.rank<={1}", startIndex, endIndex);
+            // Rows are numbered from 1 and both bounds are inclusive: startIndex 11 with endIndex
+            // 20 returns ranks 11 through 20, which is ten rows.
+            strSQL.AppendFormat(" WHERE TT.rank>={0} and TT.rank<={1}", startIndex, endIndex);
             return SqLiteHelper.ExecuteDataSet(strSQL.ToString());
         } 
         #endregion
