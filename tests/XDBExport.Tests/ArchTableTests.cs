@@ -22,9 +22,14 @@ namespace XDBExport.Tests
         /// <summary>A model whose every property has a value of its own for this seed.</summary>
         internal static T Fill<T>(int seed) where T : new()
         {
-            var model = new T();
+            return (T)Fill(typeof(T), seed);
+        }
+
+        internal static object Fill(Type modelType, int seed)
+        {
+            var model = Activator.CreateInstance(modelType);
             int i = 0;
-            foreach (var p in typeof(T).GetProperties())
+            foreach (var p in modelType.GetProperties())
             {
                 i++;
                 var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;

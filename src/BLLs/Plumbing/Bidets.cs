@@ -4,10 +4,9 @@ namespace XDBExport.BLLs.Plumbing
 	public class Bidets: BLLBase<DALs.Plumbing.Bidets,Models.Plumbing.Bidets>
 	{
 		/// <summary>
-		/// Internal, unlike the other plumbing wrappers, so it can only be created inside this
-		/// assembly.
+		/// Public constructor, so callers outside this assembly can create it.
 		/// </summary>
-		internal Bidets()
+		public Bidets()
 		{
 		}
 	}

@@ -12,11 +12,11 @@ namespace XDBExport.DALs.Plumbing
     public class AssemblyFireHydrantBoxs : MepGraphicDALBase<XDBExport.Models.Plumbing.AssemblyFireHydrantBoxs>
     {
         /// <summary>
-        /// Brackets quote the name because Insert and Update insert it into the SQL unquoted.
+        /// The plain name: Insert puts it inside square brackets itself.
         /// </summary>
         protected override string GetTableName()
         {
-            return "[AssemblyFireHydrantBoxs]";
+            return "AssemblyFireHydrantBoxs";
         }
 
         protected override Dictionary<String, SQLiteParameter> GetInsertParameters(XDBExport.Models.Plumbing.AssemblyFireHydrantBoxs model)

@@ -13,8 +13,8 @@ namespace XDBExport.DALs.Plumbing
     {
         protected override string GetTableName()
         {
-            // Bracket-quoted for the same reason: the SQL helper inserts this name as written.
-            return "[Bathtubs]";
+            // The plain name: Insert puts it inside square brackets itself.
+            return "Bathtubs";
         }
 
         protected override Dictionary<String, SQLiteParameter> GetInsertParameters(XDBExport.Models.Plumbing.Bathtubs model)
