@@ -15,8 +15,8 @@ namespace XDBExport.Tests
             var op = new ArchXDBOperation(path);
 
             op.Open();
-            Assert.True(File.Exists(path));
             Assert.Equal(ConnectionState.Open, op.GetConnState());
+            Assert.Equal(0, op.GetBLL<WallsBLL>().GetRecordCount(""));
 
             op.Close();
             Assert.Equal(ConnectionState.Closed, op.GetConnState());
