@@ -96,7 +96,7 @@ namespace XDBExport.DALs
             strSql.Append(" Guid=@Guid, ");
             strSql.Append(" UserLabel=@UserLabel, ");
             strSql.Append(" ExtendProperty=@ExtendProperty ");
-            strSql.Append("  WHERE 1=1 ");
+            strSql.Append("  WHERE Id=@Id ");
             SQLiteParameter[] parameters = {
                     new SQLiteParameter("@IsOutsideComponent", DbType.Boolean,1),
                     new SQLiteParameter("@IsClosed", DbType.Boolean,1),

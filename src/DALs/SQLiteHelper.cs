@@ -147,10 +147,10 @@ namespace XDBExport.DALs
             if (tableName == null) throw new ArgumentNullException("tableName");
             EnsureConnection();
             // The parameter is positional (?), so its name below is not used for binding. Table
-            // names are matched case-insensitively on the stored name only.
+            // names are matched without regard to case.
             string sql = string.Format("Select IfNULL(Count(*),0) as CNT From Sqlite_master where lower(name) = ?");
             SQLiteCommand command = new SQLiteCommand(sql) { Connection = Connection };
-            command.Parameters.Add(new SQLiteParameter("name", tableName));
+            command.Parameters.Add(new SQLiteParameter("name", tableName.ToLower()));
             SQLiteDataReader reader = (SQLiteDataReader)command.ExecuteReader();
             reader.Read();
             int result = reader.GetInt32(0);
@@ -205,8 +205,8 @@ namespace XDBExport.DALs
         /// <returns></returns>
         internal SQLiteDataReader ExecuteReader(string sql, params SQLiteParameter[] parameters)
         {
-            // With no processor, the object returned is the reader itself. That reader has already
-            // been closed when this returns.
+            // With no processor, the object returned is the open reader itself, which the caller
+            // closes.
             return (SQLiteDataReader)ExecuteReader(sql, parameters, null);
         }
 
@@ -311,7 +311,7 @@ namespace XDBExport.DALs
             if (processor != null)
                 result = processor(reader);
             else
-                result = reader;
+                return reader;
 
             reader.Close();
             reader.Dispose();
@@ -423,7 +423,7 @@ namespace XDBExport.DALs
         }
 
         /// <summary>
-        /// With keys A and B on table T this gives "INSERT INTO T ( A,B )  VALUES (  ? A, ? B ) ".
+        /// With keys A and B on table T this gives "INSERT INTO T ( A,B )  VALUES (  @A, @B ) ".
         /// The table name is inserted unquoted, so callers quote it, for example "[Bathtubs]".
         /// </summary>
         private static string CreateInsertSql(string table, Dictionary<string, object> parameterList)
@@ -443,9 +443,9 @@ namespace XDBExport.DALs
 
             foreach (string key in parameterList.Keys)
             {
-                // Each value is written as " ? " followed by the key, one placeholder per key in
+                // Each value is written as " @" followed by the key, one placeholder per key in
                 // dictionary order.
-                result.Append(" ? ").Append(key).Append(",");
+                result.Append(" @").Append(key).Append(",");
             }
             result.Remove(result.Length - 1, 1);
             result.Append(" ) ");
@@ -493,11 +493,10 @@ namespace XDBExport.DALs
 
             foreach (string key in parameterList.Keys)
             {
-                // For key A this emits "A= ? A,".
-                result.Append(key).Append("=").Append(" ? ").Append(key).Append(",");
+                // For key A this emits "A= @A,".
+                result.Append(key).Append("=").Append(" @").Append(key).Append(",");
             }
             result.Remove(result.Length - 1, 1);
-            result.Append("]");
             return result.ToString();
         }
 
@@ -517,7 +516,7 @@ namespace XDBExport.DALs
             // user input.
             string where = "select * from " + table;
             if (keyName != null)
-                where += " where " + keyName + "=?" + keyName;
+                where += " where " + keyName + "=@" + keyName;
 
             if (_traceSql)
                 Console.WriteLine("Trace:" + where);

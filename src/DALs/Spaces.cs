@@ -207,7 +207,7 @@ namespace XDBExport.DALs
             StringBuilder strSql = new StringBuilder();
 
             strSql.Append("CREATE TABLE Space(");
-            strSql.Append("Name TEXT,Domain TEXT,Transformer TEXT,GeometryId int,StoreyId int,IsShell BOOLEAN,Location TEXT,Id int,Guid TEXT,UserLabel TEXT,ExtendProperty TEXT,SpaceCategory int,HasClassAOrBFireHazards TEXT,IsEvacuation BOOLEAN,NumberOfPeople int,Area real,Length real,Width real,BoundaryLoops TEXT,Height real,ClearHeight real,Temperature real,StorageCapacity TEXT,FireRating real,TuringDiameter real,Position real,IsLivingRoom TEXT,IsConnectingLayer real,ConnectedArea BOOLEAN,DecorationMaterials TEXT");
+            strSql.Append("Name TEXT,Domain TEXT,Transformer TEXT,GeometryId int,StoreyId int,IsShell BOOLEAN,Location TEXT,Id int,Guid TEXT,UserLabel TEXT,ExtendProperty TEXT,SpaceCategory int,HasClassAOrBFireHazards TEXT,IsEvacuation BOOLEAN,NumberOfPeople int,Area real,Length real,Width real,BoundaryLoops TEXT,Height real,ClearHeight real,Temperature real,StorageCapacity real,FireRating TEXT,TuringDiameter real,Position TEXT,IsLivingRoom BOOLEAN,IsConnectingLayer BOOLEAN,ConnectedArea real,DecorationMaterials TEXT");
             strSql.Append(");");
             SQLiteParameter[] parameters = {
             };

@@ -260,7 +260,7 @@ namespace XDBExport.DALs
                 }
                 // Height is parsed as a double from its text form, so the parse follows the
                 // current culture's decimal separator.
-                if (row["Height"] != null)
+                if (row["Height"] != null && row["Height"].ToString() != "")
                 {
                     model.Height = double.Parse(row["Height"].ToString());
                 }

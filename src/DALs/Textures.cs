@@ -86,9 +86,9 @@ namespace XDBExport.DALs
             sql.Append("Guid=:Guid,");
             sql.Append("UserLabel=:UserLabel,");
             sql.Append("ExtendProperty=:ExtendProperty");
-            // The where clause has no key condition, so every row in the table receives these
-            // values, and the method returns true when at least one row changed.
-            sql.Append(" where 1=1");
+            // Only the row with the model's Id receives these values, and the method returns true
+            // when that row changed.
+            sql.Append(" where Id=:Id");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter(":SizeX", DbType.Decimal,4),
 					new SQLiteParameter(":SizeY", DbType.Decimal,4),

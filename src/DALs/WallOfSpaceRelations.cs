@@ -179,10 +179,8 @@ namespace XDBExport.DALs
         internal override DataSet _GetList(string strWhere)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
-            // Because the window has an ORDER BY, the count uses the default running frame, so
-            // TotalPage is cumulative in id order (highest id gives 1, the next 2, and so on)
-            // rather than the same total on every row.
-            strSql.Append("select * , Count(1) Over (Order By ID Desc) as TotalPage ");
+            // The window has no ORDER BY, so TotalPage is the same total on every row.
+            strSql.Append("select * , Count(1) Over () as TotalPage ");
             strSql.Append(" FROM rvtelement ");
             // strWhere is appended as raw SQL text, so it must be a complete condition without the
             // WHERE keyword. Empty or whitespace means no filter, and null throws on Trim.

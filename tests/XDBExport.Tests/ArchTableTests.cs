@@ -118,7 +118,7 @@ namespace XDBExport.Tests
             op.Close();
         }
 
-        [Fact] public void Balconys() => Run<BalconysBLL, DALs.Balconys, Models.Balconys>(updatesAll: true);
+        [Fact] public void Balconys() => Run<BalconysBLL, DALs.Balconys, Models.Balconys>();
         [Fact] public void BuildingBCs() => Run<BuildingBCsBLL, DALs.BuildingBCs, Models.BuildingBCs>();
         [Fact] public void BuildingInformations() => Run<BuildingInformationsBLL, DALs.BuildingInformations, Models.BuildingInformations>();
         [Fact] public void Columns() => Run<ColumnsBLL, DALs.Columns, Models.Columns>();
@@ -140,7 +140,7 @@ namespace XDBExport.Tests
         [Fact] public void Stepss() => Run<StepssBLL, DALs.Stepss, Models.Stepss>();
         [Fact] public void StoreyGraphicElementRelations() => Run<StoreyGraphicElementRelationsBLL, DALs.StoreyGraphicElementRelations, Models.StoreyGraphicElementRelations>();
         [Fact] public void Storeys() => Run<StoreysBLL, DALs.Storeys, Models.Storeys>();
-        [Fact] public void Textures() => Run<TexturesBLL, DALs.Textures, Models.Textures>(updatesAll: true);
+        [Fact] public void Textures() => Run<TexturesBLL, DALs.Textures, Models.Textures>();
         [Fact] public void WallOfSpaceRelations() => Run<WallOfSpaceRelationsBLL, DALs.WallOfSpaceRelations, Models.WallOfSpaceRelations>();
         [Fact] public void Walls() => Run<WallsBLL, DALs.Walls, Models.Walls>();
         [Fact] public void Windows() => Run<WindowsBLL, DALs.Windows, Models.Windows>();

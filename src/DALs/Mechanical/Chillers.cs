@@ -26,7 +26,7 @@ namespace XDBExport.DALs.Mechanical
             // Start from the base set and append to it; Dictionary.Add throws ArgumentException if
             // a key below repeats one the base already added.
             Dictionary<string, SQLiteParameter> parameters = base.GetInsertParameters(model);
-            parameters.Add("COP", new SQLiteParameter("@COP", DbType.Int32, 4) { Value = GetModelValue(model.COP) });
+            parameters.Add("COP", new SQLiteParameter("@COP", DbType.Double, 8) { Value = GetModelValue(model.COP) });
             parameters.Add("ChillerType", new SQLiteParameter("@ChillerType", DbType.String, 255) { Value = GetModelValue(model.ChillerType) });
             parameters.Add("CoolingType", new SQLiteParameter("@CoolingType", DbType.String, 255) { Value = GetModelValue(model.CoolingType) });
             // The variable-speed flag is bound as a four-byte integer column, not as a boolean.

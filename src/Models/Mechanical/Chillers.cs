@@ -8,16 +8,12 @@ namespace XDBExport.Models.Mechanical
     /// </summary>
     public class Chillers : MepGraphicObject
     {
-        /// <summary>
-        /// COP is an int, so any fractional coefficient assigned through a cast loses its decimal
-        /// part; 5.8 becomes 5.
-        /// </summary>
-        private int _COP;
+        private double _COP;
         /// <summary>
         /// 制冷性能系数
         /// </summary>
         [Category("冷水机组信息")]
-        public int COP
+        public double COP
         {
             get { return _COP; } set { _COP = value; }
         }
