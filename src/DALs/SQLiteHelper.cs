@@ -148,10 +148,10 @@ namespace XDBExport.DALs
             EnsureConnection();
             // The parameter is positional (?), so its name below is not used for binding. Table
             // names are matched without regard to case.
-            string sql = string.Format("Select IfNULL(Count(*),0) as CNT From Sqlite_master where lower(name) = ?");
+            string sql = "Select IfNULL(Count(*),0) as CNT From Sqlite_master where lower(name) = ?";
             SQLiteCommand command = new SQLiteCommand(sql) { Connection = Connection };
             command.Parameters.Add(new SQLiteParameter("name", tableName.ToLower()));
-            SQLiteDataReader reader = (SQLiteDataReader)command.ExecuteReader();
+            SQLiteDataReader reader = command.ExecuteReader();
             reader.Read();
             int result = reader.GetInt32(0);
             reader.Close();
@@ -241,13 +241,13 @@ namespace XDBExport.DALs
             System.Data.DataSet ds = new DataSet();
             do
             {
-                System.Data.DataTable swscehma = dr.GetSchemaTable();
+                System.Data.DataTable schema = dr.GetSchemaTable();
                 System.Data.DataTable table = new System.Data.DataTable();
-                if (swscehma != null)
+                if (schema != null)
                 {
-                    for (int i = 0; i < swscehma.Rows.Count; i++)
+                    for (int i = 0; i < schema.Rows.Count; i++)
                     {
-                        System.Data.DataRow dataRow = swscehma.Rows[i];
+                        System.Data.DataRow dataRow = schema.Rows[i];
                         // Column names and CLR types come from the reader's schema, so duplicate
                         // column names in a SELECT make Columns.Add throw.
                         System.Data.DataColumn dc = new System.Data.DataColumn((string)dataRow["ColumnName"], ((System.Type)dataRow["DataType"]));
@@ -256,12 +256,12 @@ namespace XDBExport.DALs
                     ds.Tables.Add(table);
                     while (dr.Read())
                     {
-                        System.Data.DataRow dr1 = table.NewRow();
+                        System.Data.DataRow row = table.NewRow();
                         for (int i = 0; i < dr.FieldCount; i++)
                         {
-                            dr1[i] = dr.GetValue(i);
+                            row[i] = dr.GetValue(i);
                         }
-                        table.Rows.Add(dr1);
+                        table.Rows.Add(row);
                     }
                 }
                 else
@@ -269,9 +269,9 @@ namespace XDBExport.DALs
                     System.Data.DataColumn dc = new DataColumn("ResultNum");
                     table.Columns.Add(dc);
                     ds.Tables.Add(table);
-                    System.Data.DataRow dr1 = table.NewRow();
-                    dr1[0] = dr.RecordsAffected;
-                    table.Rows.Add(dr1);
+                    System.Data.DataRow row = table.NewRow();
+                    row[0] = dr.RecordsAffected;
+                    table.Rows.Add(row);
                 }
             }
             while (dr.NextResult()); //指向下一个
@@ -514,15 +514,15 @@ namespace XDBExport.DALs
 
             // Table and keyName are concatenated into the SQL, so they must be identifiers, not
             // user input.
-            string where = "select * from " + table;
+            string sql = "select * from " + table;
             if (keyName != null)
-                where += " where " + keyName + "=@" + keyName;
+                sql += " where " + keyName + "=@" + keyName;
 
             if (_traceSql)
-                Console.WriteLine("Trace:" + where);
+                Console.WriteLine("Trace:" + sql);
 
             // Only the first row is returned, so keyName should identify at most one row.
-            List<object> objects = ExecuteList(where, new SQLiteParameter[] { new SQLiteParameter(keyName, keyValue) }, null);
+            List<object> objects = ExecuteList(sql, new SQLiteParameter[] { new SQLiteParameter(keyName, keyValue) }, null);
 
             if (objects.Count == 0)
                 return null;
