@@ -7,7 +7,7 @@ namespace XDBExport.DALs
 {
     /// <summary>
     /// Data access for the Balconys table. Every query names the same fifteen columns, and
-    /// DataRowToModel reads them back by name. A column added or renamed must change in all of them
+    /// _CreateObject reads them back by name. A column added or renamed must change in all of them
     /// together.
     /// </summary>
     public class Balconys: DALBase<Models.Balconys>
@@ -327,7 +327,7 @@ namespace XDBExport.DALs
             strSql.Append(" SELECT COUNT(*) FROM Balconys ");
             if (strWhere.Trim() != "")
             {
-                // strWhere follows the same rule as in Find: it must begin with AND, or be empty
+                // strWhere follows the same rule as in _GetList: it must begin with AND, or be empty
                 // to count every row.
                 strSql.Append("  WHERE 1=1 " + strWhere);
             }

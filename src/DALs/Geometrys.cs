@@ -68,7 +68,7 @@ namespace XDBExport.DALs
             parameters[11].Value = model.ExtendProperty;
 
 
-            // Add returns true only if at least one row was inserted.
+            // _Create returns true only if at least one row was inserted.
             if (SqLiteHelper.ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
                 return true;
             else
@@ -141,7 +141,7 @@ namespace XDBExport.DALs
 
             SQLiteParameter[] parameters = { };
 
-            // DeleteAll reports false when the table was already empty, because no rows were
+            // _Delete reports false when the table was already empty, because no rows were
             // affected. That result does not mean the delete failed.
             if (SqLiteHelper.ExecuteNonQuery(sbSql.ToString(), parameters) > 0)
                 return true;

@@ -77,7 +77,7 @@ namespace XDBExport.DALs
             parameters[15].Value = model.AntiSlideMeasure;
             parameters[16].Value = model.AntiPenetrationMeasure;
 
-            // ExecuteSql returns the affected row count, so zero or a negative value maps to
+            // ExecuteNonQuery returns the affected row count, so zero or a negative value maps to
             // false.
             int retVal = base.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (retVal > 0) { return true; }
@@ -298,7 +298,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            // GetSingle returns null when the query yields no value. In that case the count is
+            // ExecuteOne returns null when the query yields no value. In that case the count is
             // reported as zero.
             object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)

@@ -49,7 +49,7 @@ namespace XDBExport.DALs
 			parameters[9].Value = model.UserLabel;
 			parameters[10].Value = model.ExtendProperty;
 			parameters[11].Value = model.IsHigher;
-			// Width is bound as Decimal but DataRowToModel reads it back with double.Parse, so
+			// Width is bound as Decimal but _CreateObject reads it back with double.Parse, so
 			// round trips go through text formatting.
 			parameters[12].Value = model.Width;
 
@@ -101,7 +101,7 @@ namespace XDBExport.DALs
 					new SQLiteParameter("@ExtendProperty", DbType.String,255),
 					new SQLiteParameter("@IsHigher", DbType.Boolean,1),
 					new SQLiteParameter("@Width", DbType.Decimal,4)};
-			// Same index-to-parameter pairing as in Add; keep the two lists in step.
+			// Same index-to-parameter pairing as in _Create; keep the two lists in step.
 			parameters[0].Value = model.Name;
 			parameters[1].Value = model.Domain;
 			parameters[2].Value = model.Transformer;

@@ -8,8 +8,8 @@ using XDBExport.Models;
 namespace XDBExport.DALs
 {
     /// <summary>
-    /// Data access for the Platforms table. Each write builds its SQL and runs it through Access();
-    /// each read maps rows with DataRowToModel.
+    /// Data access for the Platforms table. Each write builds its SQL and runs it through
+    /// SqLiteHelper; each read maps rows with _CreateObject.
     /// </summary>
     public class Platforms : DALBase<XDBExport.Models.Platforms>
     {
@@ -289,7 +289,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            // count(1) always returns one row. The null branch is reached only if GetSingle
+            // count(1) always returns one row. The null branch is reached only if ExecuteOne
             // returns null.
             object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)

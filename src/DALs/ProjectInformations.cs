@@ -102,7 +102,7 @@ namespace XDBExport.DALs
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from ProjectInformations ");
             // This statement uses no parameters, so an empty array is passed to satisfy the
-            // ExecuteSql signature.
+            // ExecuteNonQuery signature.
             SQLiteParameter[] parameters = {};
             
             if (this.SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
@@ -206,7 +206,7 @@ namespace XDBExport.DALs
             {
                 strSql.Append(" where " + strWhere);
             }
-            // GetSingle may return null. That case is reported as a count of 0.
+            // ExecuteOne may return null. That case is reported as a count of 0.
             object obj = this.SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {

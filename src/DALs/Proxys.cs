@@ -57,7 +57,7 @@ namespace XDBExport.DALs
             parameters[4].Value = model.Transformer;
             parameters[5].Value = model.GeometryId;
             parameters[6].Value = model.StoreyId;
-            // A boolean parameter is stored by SQLite as an integer, which is why DataRowToModel
+            // A boolean parameter is stored by SQLite as an integer, which is why _CreateObject
             // also accepts 1.
             parameters[7].Value = model.IsShell;
             parameters[8].Value = model.Location;
@@ -83,7 +83,7 @@ namespace XDBExport.DALs
         internal override bool _Edit(Models.Proxys model)
         {
             StringBuilder strSql = new StringBuilder();
-            // The parameters match Add, so a column change must be made in both methods.
+            // The parameters match _Create, so a column change must be made in both methods.
             strSql.Append("UPDATE PROXYS SET ");
             strSql.Append(@" ComponentCategory=@ComponentCategory,CateId=@CateId,Name=@Name,Domain=@Domain,Transformer=@Transformer,GeometryId=@GeometryId,StoreyId=@StoreyId,IsShell=@IsShell,
                 Location=@Location,Guid=@Guid,UserLabel=@UserLabel,ExtendProperty=@ExtendProperty ");
@@ -299,7 +299,7 @@ namespace XDBExport.DALs
                 strSql.Append(" WHERE " + strWhere);
             }
 
-            // A null result from GetSingle is reported as 0 records.
+            // A null result from ExecuteOne is reported as 0 records.
             object obj = SqLiteHelper.ExecuteOne(strSql.ToString());
             if (obj == null)
             {

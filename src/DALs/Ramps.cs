@@ -80,7 +80,7 @@ namespace XDBExport.DALs
             parameters[13].Value = model.Guid;
             parameters[14].Value = model.UserLabel;
             parameters[15].Value = model.ExtendProperty;
-            // ExecuteSql returns the number of affected rows, so zero matched rows gives false
+            // ExecuteNonQuery returns the number of affected rows, so zero matched rows gives false
             // rather than an exception.
             int rows = SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
             if (rows > 0)

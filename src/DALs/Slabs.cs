@@ -8,7 +8,7 @@ namespace XDBExport.DALs
 {
     /// <summary>
     /// Data access for the Slabs table. Each method builds its SQL text and runs it through the
-    /// helper returned by GetSQLiteHelper().
+    /// helper in SqLiteHelper.
     /// </summary>
     public class Slabs : DALBase<XDBExport.Models.Slabs>
     {
@@ -118,7 +118,7 @@ namespace XDBExport.DALs
                 new SQLiteParameter("@PlatformWidth",DbType.Decimal,4)
             };
             // Same index order as the parameter array above. Keep it in step with the array and
-            // with Add.
+            // with _Create.
             parameters[0].Value = model.FireResistanceRating;
             parameters[1].Value = model.Thickness;
             parameters[2].Value = model.IsRoof;

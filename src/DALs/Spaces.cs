@@ -123,7 +123,7 @@ namespace XDBExport.DALs
             // Both keys must match. A model with the right Id but a different Guid updates
             // nothing.
             strSql.Append(" WHERE Id=@Id and Guid=@Guid");
-            // This is the same layout as in Add. Indices 7 and 8 supply the WHERE keys, not SET
+            // This is the same layout as in _Create. Indices 7 and 8 supply the WHERE keys, not SET
             // values.
             SQLiteParameter[] parameters = {
                     new SQLiteParameter("@Name", DbType.String,255),

@@ -134,7 +134,7 @@ namespace XDBExport.DALs
             // Only the row with this Id is changed. Id itself is never updated, so changing a
             // stair's Id needs a delete and insert instead.
             strSql.Append( " where Id=@Id" );
-            // This array has the same order and indexes as the one in Insert. Keep both in step
+            // This array has the same order and indexes as the one in _Create. Keep both in step
             // when columns change.
             SQLiteParameter[] parameters = {
 				new SQLiteParameter("@IsEvacuation",DbType.Boolean,1),
@@ -455,7 +455,7 @@ namespace XDBExport.DALs
                 strSql.Append( " OVER (order by T.Id desc) as row," );
             }
             // T.* together with the extra "row" column means each returned row has one more column
-            // than the GetList rows. DataRowToModel looks columns up by name, so it can still map
+            // than the GetList rows. _CreateObject looks columns up by name, so it can still map
             // these rows.
             strSql.Append( "T.* from HXIfcStair T " );
             // The filter sits inside the inner select, so it narrows the rows before they are

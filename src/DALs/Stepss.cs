@@ -297,7 +297,7 @@ namespace XDBExport.DALs
                 strSql.Append(" where " + strWhere);
             }
             object result = this.SqLiteHelper.ExecuteOne(strSql.ToString());
-            // If GetSingle gives back null, the count is reported as 0 rather than throwing.
+            // If ExecuteOne gives back null, the count is reported as 0 rather than throwing.
             if (result == null)
             {
                 return 0;

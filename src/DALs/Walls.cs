@@ -244,10 +244,10 @@ namespace XDBExport.DALs
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"DELETE FROM ");
             strSql.Append(@"""Walls""");
-            // An empty parameter array is passed so the same ExecuteSql overload used by Insert
-            // and Update can be called here.
+            // An empty parameter array is passed so the same ExecuteNonQuery overload used by
+            // _Create and _Edit can be called here.
             SQLiteParameter[] parameters = new SQLiteParameter[0];
-            // DELETE on an already empty table affects zero rows, so Clear returns false even
+            // DELETE on an already empty table affects zero rows, so _Delete returns false even
             // though the table ends up empty. Callers cannot use false alone to mean failure.
             if (SqLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters) > 0)
                 return true;
@@ -265,7 +265,7 @@ namespace XDBExport.DALs
         {
             StringBuilder strSql = new StringBuilder();
             // The column list and the order of the columns match GetList and GetListByPage, so
-            // DataRowToModel can read rows from any of these queries by name.
+            // _CreateObject can read rows from any of these queries by name.
             strSql.Append(@"SELECT ");
             strSql.Append(@"""is_side_wall"",");
             strSql.Append(@"""height"",");

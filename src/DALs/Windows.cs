@@ -83,8 +83,8 @@ namespace XDBExport.DALs
             parameters[19].Value = model.ExtendProperty;
 
 
-            // ExecuteSql's return value is used as an affected-row count, so a successful single
-            // insert gives true.
+            // ExecuteNonQuery's return value is used as an affected-row count, so a successful
+            // single insert gives true.
             if (SqLiteHelper.ExecuteNonQuery(strSQL.ToString(), parameters) > 0)
             {
                 return true;
