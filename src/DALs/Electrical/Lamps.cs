@@ -30,7 +30,7 @@ namespace XDBExport.DALs.Electrical
         protected override Dictionary<string, SQLiteParameter> GetInsertParameters(Models.Electrical.Lamps model)
         {
             // Starts from the shared graphic-element parameters. A key that is already there makes
-            // Add throw, and Insert then returns false.
+            // Add throw, and _Create then returns false.
             Dictionary<string, SQLiteParameter> pars = base.GetInsertParameters(model);
             // Each key is both the column name and, with "@" in front, the parameter name, so the
             // key must match the parameter name minus the "@".
@@ -57,7 +57,7 @@ namespace XDBExport.DALs.Electrical
             pars.Add("LightEfficiency", new SQLiteParameter("@LightEfficiency", DbType.Double, 8) { Value = GetModelValue(model.LightEfficiency) });
             pars.Add("ProtectLevel", new SQLiteParameter("@ProtectLevel", DbType.String, 255) { Value = GetModelValue(model.ProtectLevel) });
             // Adding a column here needs a matching column in the table, or the insert fails and
-            // Insert returns false.
+            // _Create returns false.
             pars.Add("SparePowerContinuousSupplyTime", new SQLiteParameter("@SparePowerContinuousSupplyTime", DbType.Double, 8) { Value = GetModelValue(model.SparePowerContinuousSupplyTime) });
             return pars;
         }

@@ -12,7 +12,7 @@ namespace XDBExport.DALs.Plumbing
     public class AssemblyFireHydrantBoxs : MepGraphicDALBase<XDBExport.Models.Plumbing.AssemblyFireHydrantBoxs>
     {
         /// <summary>
-        /// The plain name: Insert puts it inside square brackets itself.
+        /// The plain name: _Create puts it inside square brackets itself.
         /// </summary>
         protected override string GetTableName()
         {

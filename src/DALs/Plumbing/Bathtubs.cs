@@ -13,7 +13,7 @@ namespace XDBExport.DALs.Plumbing
     {
         protected override string GetTableName()
         {
-            // The plain name: Insert puts it inside square brackets itself.
+            // The plain name: _Create puts it inside square brackets itself.
             return "Bathtubs";
         }
 

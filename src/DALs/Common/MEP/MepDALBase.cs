@@ -19,7 +19,7 @@ namespace XDBExport.DALs.Common.MEP
         protected virtual string GetTableName()
         {
             // Subclasses must override this. With the empty default the statement targets "[]",
-            // execution throws, and Insert returns false.
+            // execution throws, and _Create returns false.
             return string.Empty;
         }
 
@@ -175,7 +175,7 @@ namespace XDBExport.DALs.Common.MEP
         }
 
         /// <summary>
-        /// 添加
+        /// 删除
         /// </summary>
         internal override bool _Delete()
         {
