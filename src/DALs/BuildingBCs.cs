@@ -188,7 +188,7 @@ namespace XDBExport.DALs
             return SqLiteHelper.ExecuteDataSet(strSql.ToString());
         }
         /// <summary>
-        /// Counts matching rows with the same strWhere rules as SelectDB; a null scalar is reported
+        /// Counts matching rows with the same strWhere rules as _GetList; a null scalar is reported
         /// as 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -36,7 +36,7 @@ namespace XDBExport.DALs
 					new SQLiteParameter("@UserLabel", DbType.String,255),
 					new SQLiteParameter("@ExtendProperty", DbType.String,255)};
             parameters[0].Value = model.BuildingName;
-            // FireFating is bound as a 32-bit integer, and SelectModel reads it back with
+            // FireFating is bound as a 32-bit integer, and _CreateObject reads it back with
             // int.Parse and casts it to the enum.
             parameters[1].Value = model.FireFating;
             parameters[2].Value = model.Id;

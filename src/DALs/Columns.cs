@@ -384,7 +384,7 @@ namespace XDBExport.DALs
 				strSql.Append("order by T.OID desc");
 			}
 			// T.* adds every table column after the Row number, so the result has one more column
-			// than DoGetList returns.
+			// than _GetList returns.
 			strSql.Append(")AS Row, T.*  from Columns T ");
 			if (!string.IsNullOrEmpty(strWhere.Trim()))
 			{

@@ -10,7 +10,7 @@ namespace XDBExport.DALs
 {
     /// <summary>
     /// Data access for the Ramps table, mapping rows to and from XDBExport.Models.Ramps through the
-    /// helper returned by GetDbHelper.
+    /// helper in SqLiteHelper.
     /// </summary>
     public class Ramps : DALBase<XDBExport.Models.Ramps>
     {

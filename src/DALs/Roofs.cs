@@ -88,7 +88,7 @@ namespace XDBExport.DALs
             strSql.Append("UserLabel=@UserLabel,");
             strSql.Append("ExtendProperty=@ExtendProperty");
             strSql.Append(" where Id=@Id");
-            // Same layout and order as in _Add; the value assignments below depend on these
+            // Same layout and order as in _Create; the value assignments below depend on these
             // positions.
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@InsulationThickness", DbType.Decimal,4),

@@ -7,8 +7,7 @@ using XDBExport.Models;
 namespace XDBExport.DALs
 {
     /// <summary>
-    /// Reads and writes the StepS table. Every query goes through the helper returned by
-    /// GetDbHelper.
+    /// Reads and writes the StepS table. Every query goes through the helper in SqLiteHelper.
     /// </summary>
     public class Stepss : DALBase<Models.Stepss>
     {

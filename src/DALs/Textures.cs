@@ -100,7 +100,7 @@ namespace XDBExport.DALs
 					new SQLiteParameter(":Guid", DbType.String,255),
 					new SQLiteParameter(":UserLabel", DbType.String,255),
 					new SQLiteParameter(":ExtendProperty", DbType.String,255)};
-            // These indexes must follow the same order as the parameter array, as in HandleInsert.
+            // These indexes must follow the same order as the parameter array, as in _Create.
             parameters[0].Value = model.SizeX;
             parameters[1].Value = model.SizeY;
             parameters[2].Value = model.RotAng;

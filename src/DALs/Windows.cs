@@ -124,7 +124,7 @@ namespace XDBExport.DALs
             // changes nothing, and the method then returns false. Id and Guid are also written
             // back with their own values, so the key itself is never changed here.
             strSQL.Append(" where Id=@Id and Guid=@Guid");
-            // This array uses the same order as in AddSQLiteDB. The indexes assigned below depend
+            // This array uses the same order as in _Create. The indexes assigned below depend
             // on that order.
             SQLiteParameter[] parameters = {
 					    new SQLiteParameter("@IsOutsideComponent", DbType.Boolean,1),
@@ -365,7 +365,7 @@ FROM Windows");
         {
             StringBuilder strSQL = new StringBuilder();
             strSQL.Append("select count(1) FROM Windows ");
-            // This follows the same rule as GetListByDB: a blank strWhere counts every row, and a
+            // This follows the same rule as _GetList: a blank strWhere counts every row, and a
             // null one throws.
             if (strWhere.Trim() != "")
             {
